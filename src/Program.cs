@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Threading;
 using System.Runtime.InteropServices;
 using System.Reflection;
+using GprViewer.AppForms;
 
 namespace GprViewer
 {
@@ -81,7 +82,7 @@ namespace GprViewer
                 SplashScreen.SetBackgroundImage(GprViewer.Properties.Resources.sir_7_setup_341x460_bx_fancy_txt);
                 SplashScreen.SetTitleString(" GprViewer+ is loading ..."); ;
                 SplashScreen.BeginDisplay();
-                Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
+                if (Thread.CurrentThread.GetApartmentState() != ApartmentState.STA) Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
 
                 // The flag is passed on, so the main form also knows whether multiple instances
                 // were requested.
