@@ -8,7 +8,7 @@ namespace GprViewer.AppForms
     /// The main window: an MDI container with the menu, the window toolbar (one button per data
     /// window) and the message panel that the readers and writers print to.
     /// </summary>
-    public class MDIParent : Form
+    public partial class MDIParent : Form
     {
         public static string version = "1.0";
         public static string date = "2026-12-13";
@@ -45,12 +45,18 @@ namespace GprViewer.AppForms
             fileMenu = new ToolStripMenuItem("&File");
             fileMenu.DropDownItems.Add(new ToolStripMenuItem("E&xit", null, delegate { Close(); }));
             menuStrip.Items.Add(fileMenu);
+            AddFormatMenu();
+            AddProcessMenu();
             MainMenuStrip = menuStrip;
 
             Controls.Add(messagePanel);
             Controls.Add(windowToolStrip);
             Controls.Add(menuStrip);
         }
+
+        // The Format and Process menus are built in MDIParent.Format.cs and MDIParent.Process.cs.
+        partial void AddFormatMenu();
+        partial void AddProcessMenu();
 
         /// <summary>
         /// The text of the message panel.
