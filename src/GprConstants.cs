@@ -473,6 +473,8 @@ namespace GprViewer {
 	public static readonly int SPATIAL = 1 ;
 	public static readonly int TEMPORAL = 2 ;
 	public static readonly int BOTH_SPAT_TEMP = 3 ;	// this is maxvalue of trace_index enum
+	public static readonly int BYTES_PER_INT16 = 2 ;
+	public static readonly int BITS_PER_INT16 = 16 ;
 
 	// Marker/trace TABLE
 	public static readonly int MT_MARKER_COLUMN = 0 ;

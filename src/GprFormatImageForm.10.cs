@@ -147,9 +147,9 @@ namespace GprViewer
             // Setup GUI fields for specific scale type.
             if (winAxisBottom.SamplesOrTraces == GprConstants.AxisScaleSamplesOrTraces.samples)
             {
-                // sampleNone is shown as sample index. Any stored type not matched below also ends
+                // none is shown as sample index. Any stored type not matched below also ends
                 // up as sampleIndex.
-                if (winAxisBottom.ScaleTypeForSamplesLeftOrBottom == GprConstants.AxisScaleType.sampleNone)
+                if (winAxisBottom.ScaleTypeForSamplesLeftOrBottom == GprConstants.AxisScaleType.none)
                 {
                     winAxisBottom.ScaleType = GprConstants.AxisScaleType.sampleIndex;
                 }
@@ -612,7 +612,7 @@ namespace GprViewer
             {
                 gprWinW = gprWin.DataBitmap8bpp.Width + gprWin.WinMargins.Left + gprWin.WinMargins.Right;
             }
-            else if (gprWin.GprWinZoomStyle == GprConstants.DataFitToWindow.FIT_WINOFF) // Set image to size of output image.
+            else if (gprWin.GprWinZoomStyle == GprConstants.DataFitToWindow.FIT_ONETOONE) // Set image to size of output image.
             {
                 gprWinH = gprWin.DataBitmap8bpp.Height + gprWin.WinMargins.Bottom + gprWin.WinMargins.Top;
                 gprWinW = gprWin.DataBitmap8bpp.Width + gprWin.WinMargins.Left + gprWin.WinMargins.Right;
@@ -631,12 +631,12 @@ namespace GprViewer
                 // Adding 0.5 before the int cast rounds the positive width to the nearest pixel,
                 // so 299.6 becomes 300 rather than 299.
                 bitmap = new Bitmap((int)(0.5 + panelH * gprWinAR), panelH);
-                previewMultiplier = (double)panelH / gprWinH;
+                previewMultiplier = (float)((double)panelH / gprWinH);
             }
             else // Constrained by panel width.
             {
                 bitmap = new Bitmap(panelW, (int)(0.5 + panelW / gprWinAR));
-                previewMultiplier = (double)panelW / gprWinW;
+                previewMultiplier = (float)((double)panelW / gprWinW);
             }
             bitmapGraphics = Graphics.FromImage(bitmap);
             bitmapGraphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;

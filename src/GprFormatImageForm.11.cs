@@ -451,7 +451,7 @@ namespace GprViewer
                }
             }
 
-            int diffWidth = winFrame.LineWidth - top + GprConstants.BORDER_OUTER_OFFSET_LR;
+            int diffWidth = winFrame.LineWidth - top + GprConstants.BORDER_OUTER_OFFSET_T;
             if (diffWidth > 0)
             {
                top += diffWidth;

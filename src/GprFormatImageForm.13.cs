@@ -133,7 +133,7 @@ namespace GprViewer
 			{
 				// An undefined stored type falls back to sample index, so the range branch below
 				// always has a concrete type.
-				if (winAxisLeft.ScaleTypeForSamplesLeftOrBottom == GprConstants.AxisScaleType.undefined)
+				if (winAxisLeft.ScaleTypeForSamplesLeftOrBottom == GprConstants.AxisScaleType.none)
 					winAxisLeft.ScaleType = GprConstants.AxisScaleType.sampleIndex;
 				else
 					winAxisLeft.ScaleType = winAxisLeft.ScaleTypeForSamplesLeftOrBottom;
@@ -332,7 +332,7 @@ namespace GprViewer
 			else axisLeftPatternsDrawAxisCheckBox.Checked = false;
 			// line pattern
 			if (winAxisLeft.LinePattern == GprConstants.LinePattern.none) axisLeftPatternsLineNoneRadioButton.Checked = true;
-			else if (winAxisLeft.LinePattern == GprConstants.LinePattern.automatic) axisLeftPatternsLineAutoRadioButton.Checked = true;
+			else if (winAxisLeft.LinePattern == GprConstants.LinePattern.auto) axisLeftPatternsLineAutoRadioButton.Checked = true;
 			else axisLeftPatternsLineCustomRadioButton.Checked = true;
 			// The custom dash, color and width are loaded whatever pattern is selected, so
 			// choosing Custom later shows the stored values.

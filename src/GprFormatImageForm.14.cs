@@ -147,7 +147,7 @@ namespace GprViewer
             if (winAxisTop.SamplesOrTraces == GprConstants.AxisScaleSamplesOrTraces.samples)
             {
                 // assign appropriate gui settings based on scale type selection
-                if (winAxisTop.ScaleTypeForSamplesRightOrTop == GprConstants.AxisScaleType.undefined)
+                if (winAxisTop.ScaleTypeForSamplesRightOrTop == GprConstants.AxisScaleType.none)
                 {
                     // A samples type that was never chosen defaults to sample index.
                     winAxisTop.ScaleType = GprConstants.AxisScaleType.sampleIndex;

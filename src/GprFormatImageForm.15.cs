@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Text;
-using GprConstants;
+using static GprViewer.GprConstants;
 
 namespace GprViewer
 {
@@ -99,8 +99,9 @@ namespace GprViewer
 					winAxisTop.AutoTraceDistMax = true;
 					winAxisTop.AutoScaleMax = winAxisTop.TraceDistMax =
 						winAxisTop.TraceDistMaxDefault;
-					axisTopScaleMaximumTextBox.Text =
-						winAxisTop.TraceDistMaxDefault.ToString("F03");
+					double displayMaximum =
+						winAxisTop.TraceDistMaxDefault * winAxisTop.MToFtFactor;
+					axisTopScaleMaximumTextBox.Text = displayMaximum.ToString("F03");
 					if (winAxisTop.AutoTraceDistMajTick == true)
 						axisTopScaleTabNeedsUpdateFlag = true;
 				}
@@ -205,7 +206,7 @@ namespace GprViewer
 						// text and, on .NET Framework, on overflow. The catch below reports this
 						// and nothing is stored.
 						double newValue = double.Parse(axisTopScaleMaximumTextBox.Text);
-						if (newValue == Double.NaN)
+						if (double.IsNaN(newValue))
 							MsgBox.Show("Top Axis Scale Maximum TextBox Exception: " +
 								"Not a number");
 						else
@@ -322,7 +323,7 @@ namespace GprViewer
 				// Leaving the box only checks that the text parses; the value is stored only when
 				// Enter is pressed.
 				double newValue = double.Parse(axisTopScaleMaximumTextBox.Text);
-				if (newValue == Double.NaN)
+				if (double.IsNaN(newValue))
 					MsgBox.Show("Top Axis Scale Maximum TextBox Exception: " +
 						"Not A Number");
 			}
@@ -484,7 +485,7 @@ namespace GprViewer
 					{
 						double newValue = 
 							double.Parse(axisTopScaleMajorTickIntervalTextBox.Text);
-						if (newValue == Double.NaN)
+						if (double.IsNaN(newValue))
 							MsgBox.Show("Top Axis Scale Major Tick Interval TextBox " +
 								"Exception: Not a number");
 						else
@@ -553,7 +554,7 @@ namespace GprViewer
 				// As with the maximum, leaving the box only validates; storing happens on Enter.
 				double newValue =
 					double.Parse(axisTopScaleMajorTickIntervalTextBox.Text);
-				if (newValue == Double.NaN)
+				if (double.IsNaN(newValue))
 					MsgBox.Show("Top Axis Scale Major Tick Interval TextBox "+
 						"Exception: Not A Number");
 			}

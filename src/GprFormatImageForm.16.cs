@@ -30,7 +30,7 @@ namespace GprViewer
                 // Check to make sure that a sample-type scale label type has been set OR that the default
                 // label type for samples has been set manually.  If neither has been done, then set ScaleType
                 // to sampleIndex.
-                if (winAxisLeft.ScaleTypeForSamplesLeftOrBottom == GprConstants.AxisScaleType.None)
+                if (winAxisLeft.ScaleTypeForSamplesLeftOrBottom == GprConstants.AxisScaleType.none)
                     winAxisLeft.ScaleType = GprConstants.AxisScaleType.sampleIndex;
                 else
                     winAxisLeft.ScaleType = winAxisLeft.ScaleTypeForSamplesLeftOrBottom;

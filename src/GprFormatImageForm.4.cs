@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Resources;
-using ColorProc;
 
 namespace GprViewer
 {

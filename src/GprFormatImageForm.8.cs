@@ -335,8 +335,8 @@ namespace GprViewer
                 PointF newTextPoint = new PointF(5, (float)(axisLeftTitlePreviewPanel.Height / 2));
                 bool drawBox = true;
                 bool refTop = true;
-                titleRecF = new AlneLio.TextRectangleF(winAxisLeft.TitleStr, newFont, newTextPoint,
-                    AlneLio.TextRectRefLoc.LC, drawBox, refTop, axisLeftTitlePreviewBitmapGraphics);
+                titleRecF = new JlGuiUtils.TextRectangleF(winAxisLeft.TitleStr, newFont, newTextPoint,
+                    JlGuiUtils.TextRectRefLoc.LC, drawBox, refTop, axisLeftTitlePreviewBitmapGraphics);
                 // A new brush is made on every redraw so the sample uses the current TitleColor.
                 brush = new SolidBrush(winAxisLeft.TitleColor);
                 titleRecF.DrawString(brush);
@@ -448,8 +448,8 @@ namespace GprViewer
                 PointF newTextPoint = new PointF(5, (float)(axisLeftFontTitlePreviewPanel.Height - 5));
                 bool drawBox = true;
                 bool refTop = false;
-                axisLeftFontTitleSampleRecF = new AlneLio.TextRectangleF(sampleStr, newFont, newTextPoint,
-                    AlneLio.TextRectRefLoc.LL, drawBox, refTop, axisLeftFontTitlePreviewBitmapGraphics);
+                axisLeftFontTitleSampleRecF = new JlGuiUtils.TextRectangleF(sampleStr, newFont, newTextPoint,
+                    JlGuiUtils.TextRectRefLoc.LL, drawBox, refTop, axisLeftFontTitlePreviewBitmapGraphics);
                 brush = new SolidBrush(winAxisLeft.TitleColor);
                 axisLeftFontTitleSampleRecF.DrawString(brush);
                 axisLeftFontTitlePreviewPanel.BackgroundImage = axisLeftFontTitlePreviewBitmap;
@@ -549,8 +549,8 @@ namespace GprViewer
                 PointF newTextPoint = new PointF(5, (float)(axisLeftFontTickLabelPreviewPanel.Height - 5));
                 bool drawBox = true;
                 bool refTop = false;
-                axisLeftFontNumberSampleRecF = new AlneLio.TextRectangleF(sampleStr, newFont, newTextPoint,
-                    AlneLio.TextRectRefLoc.LL, drawBox, refTop, axisLeftFontNumberPreviewBitmapGraphics);
+                axisLeftFontNumberSampleRecF = new JlGuiUtils.TextRectangleF(sampleStr, newFont, newTextPoint,
+                    JlGuiUtils.TextRectRefLoc.LL, drawBox, refTop, axisLeftFontNumberPreviewBitmapGraphics);
                 brush = new SolidBrush(winAxisLeft.NumberColor);
                 axisLeftFontNumberSampleRecF.DrawString(brush);
                 axisLeftFontTickLabelPreviewPanel.BackgroundImage = axisLeftFontNumberPreviewBitmap;
@@ -611,8 +611,8 @@ namespace GprViewer
                 // Parse and ToString both use the current culture. How numberSampleStr is read,
                 // and the decimal and group separators shown, follow the user's regional settings.
                 string axisTickLabel = double.Parse(numberSampleStr).ToString(numberFormatStr);
-                axisLeftNumberRecSampleF = new AlneLio.TextRectangleF(axisTickLabel, newFont, newTextPoint,
-                    AlneLio.TextRectRefLoc.LL, drawBox, refTop, axisLeftNumberSampleBitmapGraphics);
+                axisLeftNumberRecSampleF = new JlGuiUtils.TextRectangleF(axisTickLabel, newFont, newTextPoint,
+                    JlGuiUtils.TextRectRefLoc.LL, drawBox, refTop, axisLeftNumberSampleBitmapGraphics);
                 brush = new SolidBrush(winAxisLeft.NumberColor);
                 axisLeftNumberRecSampleF.DrawString(brush);
                 axisLeftNumberSamplePanel.BackgroundImage = axisLeftNumberSampleBitmap;

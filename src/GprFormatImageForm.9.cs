@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Resources;
-using nsdgGprUtils;
-using nsVectorBasics;
-using JlGuiUtils;
-using JlUtils;
-using GeneralPurpose;
+using static GprViewer.JlGuiUtils;
 
 namespace GprViewer {
 	public partial class GprFormatImageForm : Form {

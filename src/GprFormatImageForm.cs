@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using JlGuiUtils;
+using static GprViewer.JlGuiUtils;
 
 namespace GprViewer
 {
@@ -43,7 +43,7 @@ namespace GprViewer
 			// radio button checked.
 			switch (winViewport.Type)
 			{
-				case GprConstants.ViewportColorType.auto:
+				case GprConstants.ViewportColorType.automatic:
 					viewportColorAutoRadioButton.Checked = true;
 					winViewport.Color = winViewport.AutoColor;
 					break;

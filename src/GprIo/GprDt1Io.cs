@@ -85,6 +85,7 @@ namespace GprViewer.GprIo
 		{
 			GprInfo gprInfo = new GprInfo();
 			string message;
+			raf.Close(); // only the .hd file is read here
 
 			string finfo = "\nFile: ";
 			finfo += fileInfo.Name;

@@ -566,7 +566,7 @@ namespace GprViewer.GprIo
       ushort ustemp;
       // The non-SIR-3000 tag carries channels minus one in its high byte: 1 channel gives 0x00FF,
       // 3 give 0x02FF.
-      if (gprInfo.in_storage_format == GingerCore.FileFormatCode.SIR_3000) // SIR 3000 files use 0x0700 code
+      if (gprInfo.in_storage_format == GprConstants.StorageFormat.DZTSIR3000) // SIR 3000 files use 0x0700 code
         ustemp = 0x700;
       else
         ustemp = (ushort)(((gprInfo.out_num_channels-1) << 8) + 0xFF);
@@ -654,7 +654,7 @@ namespace GprViewer.GprIo
       short offset = stemp;           //  
       // SIR-3000 gain block: marker byte, count byte, a leading 0.0 float, then the points. Other
       // formats use a short count, then the points. Five points give 26 or 22 bytes.
-      if (gprInfo.in_storage_format == GingerCore.FileFormatCode.SIR_3000)
+      if (gprInfo.in_storage_format == GprConstants.StorageFormat.DZTSIR3000)
         stemp = (short)(6 + gprInfo.out_num_gain_pts * 4);
       else
         stemp = (short)(2 + gprInfo.out_num_gain_pts * 4);
@@ -742,7 +742,7 @@ namespace GprViewer.GprIo
       //
       int gaindex = 128;        // index into dzthdr[] for gain point information
       // 59 is the marker byte this format writes before the gain count.
-      if (gprInfo.in_storage_format == GingerCore.FileFormatCode.SIR_3000)
+      if (gprInfo.in_storage_format == GprConstants.StorageFormat.DZTSIR3000)
       {
         // write "magic number" to range gain start
         cutemp = 59;  // dunno what this means, but SIR-30 software sets it to 59.
@@ -802,7 +802,7 @@ namespace GprViewer.GprIo
       }
       //
       // update the checksum in SIR-10A DZT streams (rh_chksum), but not the SIR-3000 format
-      if (gprInfo.in_storage_format != GingerCore.FileFormatCode.SIR_3000)
+      if (gprInfo.in_storage_format != GprConstants.StorageFormat.DZTSIR3000)
       {
         // Bytes 126-127 are still zero here, so the stored value is the 16-bit sum of every other
         // word. The ushort cast drops carries, so the sum is modulo 65536.

@@ -509,10 +509,9 @@ namespace GprViewer.GprIo
         {
             gprInt32Grid = null;
             gprFloatGrid = null;
-            // Here channel is one-based, unlike GetDztInfo, which takes a zero-based index. Values
-            // below 1 become 1, and the index is decremented below.
-            if (channel < 1)
-                channel = 1; // first channel is 1 in my GUI, so change to 0 to match DZT headers
+            // channel is a zero-based index, as in GetDztInfo. Negative values become 0.
+            if (channel < 0)
+                channel = 0;
 
             String s;
             int numChan = gprInfo.in_num_channels;
@@ -523,7 +522,7 @@ namespace GprViewer.GprIo
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
-            if (channel > numChan)
+            if (channel >= numChan)
             {
                 s = "Requested channel (" + channel + ") is greater than the number\n";
                 s += " of channels available (" + numChan + ")";
@@ -531,8 +530,7 @@ namespace GprViewer.GprIo
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
-            channel--; // change to proper index
-        
+
             FileInfo rafFileInfo = new FileInfo(pathname);
             // The whole file is loaded into one array, and a short single Read counts as failure.
             int fileSz = (int)rafFileInfo.Length;
@@ -743,6 +741,9 @@ namespace GprViewer.GprIo
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
+            // The output fields set below go to a copy, so the caller's GprInfo (a window's own)
+            // is left as it was and the same window can be saved again.
+            gprInfo = gprInfo.Copy();
             FileStream outFile;
             try
             {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using GprViewer.DataProc;
 using GprViewer.AppForms;
 
 namespace GprViewer.GprIo
@@ -373,7 +372,7 @@ namespace GprViewer.GprIo
 				MDIParent.AddToMessagePanel(line, 1);
 			}
               try {
-			   line = QuaraRia.TrimStr(line.ToCharArray());
+			   line = JLUtils.TrimStr(line.ToCharArray());
 			   // The first line holds the count, optionally followed by a space and text, as
 			   // WriteMrkFile writes it. Only the text before the first space is parsed. A count
 			   // of zero, or one that fails to parse, means no marks.
@@ -414,7 +413,7 @@ namespace GprViewer.GprIo
             for (Int32 index=0; index<numm; index++) {
               if ((line = stream.ReadLine()) != null) {
                 try {
-				   line = QuaraRia.TrimStr(line.ToCharArray());
+				   line = JLUtils.TrimStr(line.ToCharArray());
 			       idx = line.IndexOf(" ");
 			       if (idx > 0) {
 				      line = line.Substring(0, idx);
@@ -648,7 +647,7 @@ namespace GprViewer.GprIo
 				MDIParent.AddToMessagePanel(line, 1);
 			    }
               try {
-			   line = QuaraRia.TrimStr(line.ToCharArray());
+			   line = JLUtils.TrimStr(line.ToCharArray());
 			   idx = line.IndexOf(" ");
 			   if (idx > 0) {
 				  line = line.Substring(0, idx);
@@ -691,7 +690,7 @@ namespace GprViewer.GprIo
 				  MDIParent.AddToMessagePanel(line, 1);
 			    }
                 try {
-				   line = QuaraRia.TrimStr(line.ToCharArray());
+				   line = JLUtils.TrimStr(line.ToCharArray());
 			       idx = line.IndexOf(" ");
 				   try {
 				   // A line splits into x, y and z at spaces, and Trim absorbs runs of spaces

@@ -1,0 +1,269 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GprViewer.AppForms;
+using Xunit;
+
+namespace GprViewer.Tests
+{
+    public class FormatImageFormTests
+    {
+        // A data window on a new small.dzt; tracesPerMeter > 0 is written as the header's rh_spm.
+        static GprWindow Open(MDIParent main, int traces, float tracesPerMeter = 0)
+        {
+            string path = TestFiles.WriteSmallDzt(TestFiles.NewDir(), traces, 32);
+            using (FileStream fs = File.OpenWrite(path))
+            {
+                fs.Position = 14;
+                fs.Write(BitConverter.GetBytes(tracesPerMeter), 0, 4);
+            }
+            GprWindow win = main.OpenGprFile(path);
+            Application.DoEvents();
+            return win;
+        }
+
+        static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        // Types text into a box of the dialog and presses Enter, through the box's KeyPress handler.
+        static void Enter(GprFormatImageForm dlg, string box, string text)
+        {
+            TextBox textBox = Find<TextBox>(dlg, box);
+            textBox.Text = text;
+            typeof(GprFormatImageForm).GetMethod(box + "_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(dlg, new object[] { textBox, new KeyPressEventArgs('\r') });
+        }
+
+        // Runs Format > Format Image... on the active window: once the dialog shows, edit runs on
+        // it and the button is clicked.
+        static void FormatImage(MDIParent main, Action<GprFormatImageForm> edit, string button)
+        {
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    GprFormatImageForm dlg = Application.OpenForms.OfType<GprFormatImageForm>().FirstOrDefault();
+                    if (dlg == null || !dlg.Visible) return;
+                    timer.Stop();
+                    edit(dlg);
+                    Find<Button>(dlg, button).PerformClick();
+                };
+                timer.Start();
+                main.FormatImage();
+            }
+        }
+
+        // A custom title and a bottom axis range of 0 to 20.
+        static void EditTitleAndAxis(GprFormatImageForm dlg)
+        {
+            Find<RadioButton>(dlg, "titleCustomRadioButton").Checked = true;
+            Find<TextBox>(dlg, "titleCustomTextBox").Text = "Line 7";
+            Enter(dlg, "axisBottomScaleMaximumTextBox", "20");
+        }
+
+        static Bitmap Image(GprWindow win)
+        {
+            Bitmap bitmap = new Bitmap(win.ClientSize.Width, win.ClientSize.Height);
+            using (Graphics g = Graphics.FromImage(bitmap))
+                win.DrawFormattedImage(g, win.ClientSize);
+            return bitmap;
+        }
+
+        static bool SameImage(Bitmap a, Bitmap b)
+        {
+            for (int x = 0; x < a.Width; x++)
+                for (int y = 0; y < a.Height; y++)
+                    if (a.GetPixel(x, y) != b.GetPixel(x, y)) return false;
+            return true;
+        }
+
+        [Fact]
+        public void OkGivesTheWindowTheEditedMarginsTitleAndAxisAndRedrawsIt()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow win = Open(main, 40);
+                Bitmap before = Image(win);
+                FormatImage(main, delegate (GprFormatImageForm dlg)
+                {
+                    Find<RadioButton>(dlg, "marginsCustomRadioButton").Checked = true;
+                    Find<NumericUpDown>(dlg, "marginLeftNumericUpDown").Value = 150;
+                    EditTitleAndAxis(dlg);
+                }, "applyButton");
+
+                Assert.True(win.WinMargins.IsCustom);
+                Assert.Equal(150, win.WinMargins.Left);
+                Assert.Equal("Line 7", win.WinTitle.TitleString);
+                Assert.Equal(20.0, win.WinAxisBottom.TraceIndexMax);
+                Assert.Equal(20.0, win.WinAxisBottom.ScaleMax);
+                Assert.False(SameImage(before, Image(win)));
+            }
+        }
+
+        [Fact]
+        public void ApplyToAllGivesEveryWindowItsOwnCopiesBoundToIt()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow other = Open(main, 50);
+                GprWindow win = Open(main, 40);
+                FormatImage(main, EditTitleAndAxis, "applyToAllButton");
+
+                foreach (GprWindow w in new[] { win, other })
+                {
+                    Assert.Equal("Line 7", w.WinTitle.TitleString);
+                    Assert.Equal(20.0, w.WinAxisBottom.TraceIndexMax);
+                    Assert.Same(w, w.WinAxisBottom.GprWin);
+                    Assert.Same(w, w.WinViewport.GprWin);
+                }
+                Assert.NotSame(win.WinTitle, other.WinTitle);
+                Assert.NotSame(win.WinAxisBottom, other.WinAxisBottom);
+                // the defaults stay those of each window's own data
+                Assert.Equal(49.0, other.WinAxisBottom.TraceIndexMaxDefault);
+            }
+        }
+
+        [Fact]
+        public void ExceptForAxesLeavesEveryWindowsAxes()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow other = Open(main, 50);
+                GprWindow win = Open(main, 40);
+                GprAxis otherBottom = other.WinAxisBottom;
+                GprAxis otherLeft = other.WinAxisLeft;
+                FormatImage(main, EditTitleAndAxis, "applyExceptAxesToAllButton");
+
+                Assert.Equal("Line 7", other.WinTitle.TitleString);
+                Assert.Equal("Line 7", win.WinTitle.TitleString);
+                Assert.Same(otherBottom, other.WinAxisBottom);
+                Assert.Same(otherLeft, other.WinAxisLeft);
+                Assert.Equal(49.0, other.WinAxisBottom.TraceIndexMax);
+                Assert.Equal(39.0, win.WinAxisBottom.TraceIndexMax);
+            }
+        }
+
+        [Fact]
+        public void CancelChangesNothing()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow win = Open(main, 40);
+                GprTitle title = win.WinTitle;
+                GprAxis bottom = win.WinAxisBottom;
+                FormatImage(main, EditTitleAndAxis, "cancelButton");
+
+                Assert.Same(title, win.WinTitle);
+                Assert.Same(bottom, win.WinAxisBottom);
+                Assert.NotEqual("Line 7", win.WinTitle.TitleString);
+                Assert.Equal(39.0, win.WinAxisBottom.TraceIndexMax);
+            }
+        }
+
+        // Shows the dialog on a new window, modeless, and runs test on it.
+        static void WithDialog(int traces, float tracesPerMeter, Action<GprFormatImageForm> test)
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow win = Open(main, traces, tracesPerMeter);
+                using (GprFormatImageForm dlg = new GprFormatImageForm(win))
+                {
+                    dlg.Show();
+                    Application.DoEvents();
+                    test(dlg);
+                }
+            }
+        }
+
+        // Mono's message box draws its text and keeps it in the field msgbox_text; elsewhere it
+        // is in a child control.
+        static string TextOf(Control control)
+        {
+            FieldInfo field = control.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            string text = control.Text + " " + (field == null ? "" : field.GetValue(control));
+            foreach (Control child in control.Controls)
+                text += " " + TextOf(child);
+            return text;
+        }
+
+        [Fact]
+        public void AMinimumAboveTheMaximumIsRefusedWithAMessage()
+        {
+            WithDialog(40, 0, delegate (GprFormatImageForm dlg)
+            {
+                string message = null;
+                using (Timer timer = new Timer())
+                {
+                    timer.Interval = 100;
+                    timer.Tick += delegate
+                    {
+                        Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(
+                            f => f != dlg && !(f is MDIParent) && !(f is GprWindow));
+                        if (box == null) return;
+                        timer.Stop();
+                        message = TextOf(box);
+                        box.Close();
+                    };
+                    timer.Start();
+                    Enter(dlg, "axisBottomScaleMinimumTextBox", "50");
+                }
+                Assert.Contains("Minimum must be less than the maximum", message);
+                Assert.Equal(0.0, dlg.WinAxisBottom.TraceIndexMin);
+                Assert.True(Find<CheckBox>(dlg, "axisBottomScaleAutoMinimumCheckBox").Checked);
+            });
+        }
+
+        [Fact]
+        public void MetersAndFeetConvert()
+        {
+            // 41 traces at 10 traces per meter: 0 to 4 m
+            WithDialog(41, 10, delegate (GprFormatImageForm dlg)
+            {
+                Find<RadioButton>(dlg, "axisBottomScaleTraceDistanceRadioButton").Checked = true;
+                Assert.Equal(GprConstants.AxisScaleType.traceDistanceM, dlg.WinAxisBottom.ScaleType);
+                Assert.Equal(4.0.ToString("F03"), Find<TextBox>(dlg, "axisBottomScaleMaximumTextBox").Text);
+
+                Find<RadioButton>(dlg, "axisBottomScaleFeetRadioButton").Checked = true;
+                Assert.Equal(GprConstants.AxisScaleType.traceDistanceF, dlg.WinAxisBottom.ScaleType);
+                Assert.Equal(13.123.ToString("F03"), Find<TextBox>(dlg, "axisBottomScaleMaximumTextBox").Text);
+                Assert.Equal("feet", Find<TextBox>(dlg, "axisBottomScaleUnitsTextBox").Text);
+
+                // 6.5617 feet are stored as 2 m
+                Enter(dlg, "axisBottomScaleMaximumTextBox", 6.5617.ToString());
+                Assert.Equal(2.0, dlg.WinAxisBottom.TraceDistMax, 3);
+            });
+        }
+
+        [Fact]
+        public void AutoAndCustomValuesSwitchAndTheTopAxisFollowsTheBottom()
+        {
+            // 41 traces at 10 traces per meter; the top axis shows the distance, 0 to 4 m
+            WithDialog(41, 10, delegate (GprFormatImageForm dlg)
+            {
+                CheckBox autoMaximum = Find<CheckBox>(dlg, "axisBottomScaleAutoMaximumCheckBox");
+                Enter(dlg, "axisBottomScaleMaximumTextBox", "20");
+                Assert.False(autoMaximum.Checked);
+                Assert.False(dlg.WinAxisBottom.AutoTraceIndexMax);
+                Assert.Equal(20.0, dlg.WinAxisBottom.ScaleMax);
+                Assert.Equal(2.0, dlg.WinAxisTop.ScaleMax, 6);
+
+                autoMaximum.Checked = true;
+                Assert.True(dlg.WinAxisBottom.AutoTraceIndexMax);
+                Assert.Equal(40.0, dlg.WinAxisBottom.TraceIndexMax);
+                Assert.Equal("40", Find<TextBox>(dlg, "axisBottomScaleMaximumTextBox").Text);
+                Assert.Equal(4.0, dlg.WinAxisTop.ScaleMax, 6);
+            });
+        }
+    }
+}
