@@ -1094,9 +1094,16 @@ namespace GprViewer
         /// Copies every field into new arrays, so the copy shares no mutable object with a. The
         /// window link is kept; fonts other than the shared GprConstants defaults are cloned.
         /// </summary>
-        public GprAxis(GprAxis a)
+        public GprAxis(GprAxis a) : this(a, a.gprWin)
         {
-            gprWin = a.gprWin;
+        }
+
+        /// <summary>
+        /// A copy of a that belongs to the window _gprWin.
+        /// </summary>
+        public GprAxis(GprAxis a, GprWindow _gprWin)
+        {
+            gprWin = _gprWin;
             location = a.location;
             isInitialized = a.isInitialized;
             scaleMinValues = (double[])a.scaleMinValues.Clone();

@@ -561,8 +561,11 @@ namespace GprViewer
                     winAxisTop.MajorTickInterval = winAxisTop.SampleTimeMajTickInt;
                     winAxisTop.NumMinorTicks = winAxisTop.SampleTimeMinTickCount;
                 }
-                else if (winAxisTop.ScaleType == GprConstants.AxisScaleType.sampleDepthM ||
-                    winAxisTop.ScaleType == GprConstants.AxisScaleType.sampleDepthF)
+                // A type whose data the file lacks, its button disabled, falls back to the
+                // index type, as in GprAxis.UpdateActiveScale.
+                else if ((winAxisTop.ScaleType == GprConstants.AxisScaleType.sampleDepthM ||
+                    winAxisTop.ScaleType == GprConstants.AxisScaleType.sampleDepthF) &&
+                    axisTopScaleSampleDepthRadioButton.Enabled)
                 {
                     axisTopScaleAutoMinimumCheckBox.Checked = winAxisTop.AutoSampleDepthMin;
                     axisTopScaleAutoMaximumCheckBox.Checked = winAxisTop.AutoSampleDepthMax;
@@ -639,7 +642,9 @@ namespace GprViewer
 
             else
             {
-                if (winAxisTop.ScaleType == GprConstants.AxisScaleType.traceTime)
+                // As for samples, time and distance need their data (buttons enabled).
+                if (winAxisTop.ScaleType == GprConstants.AxisScaleType.traceTime &&
+                    axisTopScaleTraceTimeRadioButton.Enabled)
                 {
                     axisTopScaleAutoMinimumCheckBox.Checked = winAxisTop.AutoTraceTimeMin;
                     axisTopScaleAutoMaximumCheckBox.Checked = winAxisTop.AutoTraceTimeMax;
@@ -657,8 +662,9 @@ namespace GprViewer
                     winAxisTop.MajorTickInterval = winAxisTop.TraceTimeMajTickInt;
                     winAxisTop.NumMinorTicks = winAxisTop.TraceTimeMinTickCount;
                 }
-                else if (winAxisTop.ScaleType == GprConstants.AxisScaleType.traceDistanceM ||
-                    winAxisTop.ScaleType == GprConstants.AxisScaleType.traceDistanceF)
+                else if ((winAxisTop.ScaleType == GprConstants.AxisScaleType.traceDistanceM ||
+                    winAxisTop.ScaleType == GprConstants.AxisScaleType.traceDistanceF) &&
+                    axisTopScaleTraceDistanceRadioButton.Enabled)
                 {
                     axisTopScaleAutoMinimumCheckBox.Checked = winAxisTop.AutoTraceDistMin;
                     axisTopScaleAutoMaximumCheckBox.Checked = winAxisTop.AutoTraceDistMax;

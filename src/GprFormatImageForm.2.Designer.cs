@@ -1017,6 +1017,7 @@ namespace GprViewer
             this.axisTopPatternsResetAllTickMarksLengthWidthButton.TabIndex = 39;
             this.axisTopPatternsResetAllTickMarksLengthWidthButton.Text = "Reset all tick mark\r\nlengths and widths";
             this.axisTopPatternsResetAllTickMarksLengthWidthButton.UseVisualStyleBackColor = true;
+            this.axisTopPatternsResetAllTickMarksLengthWidthButton.Click += new System.EventHandler(this.axisTopPatternsResetAllTickMarksLengthWidthButton_Click);
             // 
             // label206
             // 

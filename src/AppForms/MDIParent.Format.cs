@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace GprViewer.AppForms
@@ -107,22 +106,17 @@ namespace GprViewer.AppForms
         }
 
         /// <summary>
-        /// The axis for win, on the same side: every setting of axis (its public read/write
-        /// properties, taken from a clone so fonts are not shared), then the default ranges
-        /// recomputed from win's data; ranges left on Auto take win's own defaults.
+        /// The axis for win, on the same side, with every setting of axis; the default ranges
+        /// are recomputed from win's data, so ranges left on Auto take win's own defaults.
         /// </summary>
         static GprAxis CopyAxis(GprAxis axis, GprWindow win)
         {
-            GprAxis settings = (GprAxis)axis.Clone();
-            if (settings.GprWin == win) return settings;
-            GprAxis copy = new GprAxis(win, settings.Location, settings.ScaleType);
-            foreach (PropertyInfo property in typeof(GprAxis).GetProperties())
+            GprAxis copy = new GprAxis(axis, win);
+            if (axis.GprWin != win)
             {
-                if (property.CanRead && property.CanWrite)
-                    property.SetValue(copy, property.GetValue(settings, null), null);
+                copy.UpdateDefaultScales();
+                copy.UpdateActiveScale();
             }
-            copy.UpdateDefaultScales();
-            copy.UpdateActiveScale();
             return copy;
         }
 

@@ -103,6 +103,9 @@ namespace GprViewer.Tests
                 Assert.Equal("Line 7", win.WinTitle.TitleString);
                 Assert.Equal(20.0, win.WinAxisBottom.TraceIndexMax);
                 Assert.Equal(20.0, win.WinAxisBottom.ScaleMax);
+                // without distance data the top axis shows trace numbers, following the bottom
+                Assert.Equal(GprConstants.AxisScaleType.traceIndex, win.WinAxisTop.ScaleType);
+                Assert.Equal(20.0, win.WinAxisTop.ScaleMax, 6);
                 Assert.False(SameImage(before, Image(win)));
             }
         }
