@@ -148,6 +148,12 @@ namespace GprViewer
 				info.traceHdrs = hdrs;
 			}
 			info.out_traces_per_channel = newNumTraces;
+			// a stacked trace stands for numStacks traces, so the trace rate and spacing change too
+			info.in_traces_per_sec /= numStacks;
+			info.out_traces_per_sec /= numStacks;
+			info.in_traces_per_meter /= numStacks;
+			info.out_traces_per_meter /= numStacks;
+			info.in_position_step_size *= numStacks;
 			// the axes take their ranges from the new trace count
 			foreach (GprAxis axis in new GprAxis[] { WinAxisLeft, WinAxisRight, WinAxisTop, WinAxisBottom }) {
 				axis.UpdateDefaultScales();

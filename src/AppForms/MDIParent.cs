@@ -32,6 +32,7 @@ namespace GprViewer.AppForms
             Text = "GprViewer+";
             IsMdiContainer = true;
             ClientSize = new Size(1000, 700);
+            WindowState = FormWindowState.Maximized;
 
             messagePanel = new TextBox();
             messagePanel.Multiline = true;

@@ -60,8 +60,13 @@ namespace GprViewer.Tests
         public void StackingAveragesGroupsAndShrinksTheWindowAndItsHeader()
         {
             WithWindow(5, 4, (main, win) => {
+                win.WinGprInfo.in_traces_per_meter = win.WinGprInfo.out_traces_per_meter = 10;
+                win.WinAxisTop.UpdateDefaultScales();
+                double distance = win.WinAxisTop.TraceDistMaxDefault;
                 Assert.True(main.StackTraces(win, "2"));
                 Assert.Equal(3, win.WinGprInfo.out_traces_per_channel);
+                Assert.Equal(5, win.WinGprInfo.out_traces_per_meter);
+                Assert.Equal(distance, win.WinAxisTop.TraceDistMaxDefault, 6);
                 Assert.Equal(3, win.NumTraces);
                 Assert.Equal(3, win.DataBitmap8bpp.Width);
                 Assert.Equal(12, win.WinGprProcInt16Data.Length);
