@@ -25,12 +25,14 @@ namespace GprViewer
                 BackgroundImage = backgroundImage;
                 ClientSize = backgroundImage.Size;
             }
-            Label title = new Label();
-            title.Text = titleString;
-            title.AutoSize = true;
-            title.BackColor = Color.Transparent;
-            title.Location = new Point(8, 8);
-            Controls.Add(title);
+        }
+
+        // The title is drawn here, not by a child control: the main window is built on the same
+        // thread right after BeginDisplay, so only the splash's own Refresh paints it.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            e.Graphics.DrawString(titleString, Font, Brushes.Black, 8, 8);
         }
 
         public static void SetBackgroundImage(Image img)
