@@ -764,7 +764,6 @@ namespace GprViewer
          {
             // The preview is shown through the panel background image, and Refresh repaints it.
             previewPanel.BackgroundImage = (Image)bitmap;
-            previewPanel.Invalidate();
             Refresh();
          }
       }
