@@ -891,8 +891,7 @@ namespace GprViewer.GprIo
             outFile.Close();
             outFile = null;
             // save any marks to .MRK file sufffix
-            if (gprInfo.have_marks && gprInfo.num_marks > 0
-                && gprInfo.num_xyzs > 0 && gprInfo.marks != null)
+            if (gprInfo.have_marks && gprInfo.num_marks > 0 && gprInfo.marks != null)
             {
                 String stub = pathname.Substring(0, pathname.ToLower().IndexOf(".dzt"));
                 String mrkname = stub + ".mrk";
@@ -906,8 +905,7 @@ namespace GprViewer.GprIo
                 }
             }
             // save any xyz locations to XYZ file sufffix
-            if (gprInfo.have_xyzs && gprInfo.num_marks > 0
-                && gprInfo.num_xyzs > 0 && gprInfo.xyzs != null)
+            if (gprInfo.have_xyzs && gprInfo.num_xyzs > 0 && gprInfo.xyzs != null)
             {
                 String stub = pathname.Substring(0, pathname.ToLower().IndexOf(".dzt"));
                 String xyzname = stub + ".xyz";

@@ -239,6 +239,20 @@ namespace GprViewer.Tests
         }
 
         [Fact]
+        public void DztSaveKeepsMarksWithoutXyz()
+        {
+            WithMain((main, dir) =>
+            {
+                string path = TestFiles.WriteSmallDzt(dir, 3, 4);
+                File.WriteAllText(Path.Combine(dir, "small.mrk"), "3 marks\n  0\n  1\n  2\n");
+                main.OpenGprFile(path);
+                Assert.True(main.SaveGprFile(Path.Combine(dir, "copy.dzt")));
+                Assert.Equal(new[] { 0, 1, 2 }, main.OpenGprFile(Path.Combine(dir, "copy.dzt")).WinGprInfo.marks);
+                Assert.False(File.Exists(Path.Combine(dir, "copy.xyz")));
+            });
+        }
+
+        [Fact]
         public void ToolbarButtonsSwitchWindowsAndGoWithThem()
         {
             WithMain((main, dir) =>
