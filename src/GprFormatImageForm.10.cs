@@ -445,6 +445,7 @@ namespace GprViewer
         /// </summary>
         private void AssignAxisBottomTitleFontNumberGui()
         {
+            axisBottomTitleCustomTextBox.Text = winAxisBottom.TitleCustomNameStr;
             // Axis Line As Well As Numbers can be drawn or not.
             if (winAxisBottom.DrawTitle == true)
             {

@@ -402,6 +402,7 @@ namespace GprViewer
 		/// </summary>
 		private void AssignAxisLeftTitleFontNumberGui()
 		{
+			axisLeftTitleCustomTextBox.Text = winAxisLeft.TitleCustomNameStr;
 			// unit label
 			if (!winAxisLeft.DrawTitle)
 			{

@@ -417,6 +417,7 @@ namespace GprViewer
         /// </summary>
         private void AssignAxisTopTitleFontNumberGui()
         {
+            axisTopTitleCustomTextBox.Text = winAxisTop.TitleCustomNameStr;
             // title
             if (!winAxisTop.DrawTitle) 
             { 

@@ -3273,6 +3273,7 @@ namespace GprViewer
 		/// </summary>
 		private void AssignAxisRightTitleFontNumberGui()
 		{
+			axisRightTitleCustomTextBox.Text = winAxisRight.TitleCustomNameStr;
 			// unit label
 			if (!winAxisRight.DrawTitle)
 			{

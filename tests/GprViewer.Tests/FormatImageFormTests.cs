@@ -111,6 +111,21 @@ namespace GprViewer.Tests
         }
 
         [Fact]
+        public void ACustomAxisTitleSurvivesOpeningTheDialogAgain()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow win = Open(main, 40);
+                FormatImage(main, dlg => Find<TextBox>(dlg, "axisLeftTitleCustomTextBox").Text = "TWT (ns)", "applyButton");
+                FormatImage(main, dlg => { }, "applyButton");
+
+                Assert.True(win.WinAxisLeft.TitleCustomSelected);
+                Assert.Equal("TWT (ns)", win.WinAxisLeft.TitleStr);
+            }
+        }
+
+        [Fact]
         public void ApplyToAllGivesEveryWindowItsOwnCopiesBoundToIt()
         {
             using (MDIParent main = new MDIParent(false))
