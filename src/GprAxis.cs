@@ -1412,6 +1412,44 @@ namespace GprViewer
         }
 
         /// <summary>
+        /// Makes this axis (top or right) span the same part of the data as axis (bottom or
+        /// left), which runs along the same side of the image: axis's range is carried over, in
+        /// proportion, into this axis's own units; e.g. with traces 0 to 100 over 0 to 5 m, a
+        /// bottom range of 20 to 60 gives a top range of 1 to 3 m. The result goes into the
+        /// fields of this axis's scale type, whose ends stay automatic only while they are at
+        /// their defaults, so UpdateDefaultScales does not undo it; an automatic major tick
+        /// interval is recomputed. Nothing changes when the two axes label different dimensions.
+        /// </summary>
+        public void FollowScale(GprAxis axis)
+        {
+            int fam = Family(scaleType);
+            if (fam < 0 || samplesOrTraces != axis.samplesOrTraces)
+                return;
+            double minDefault = scaleMinDefaults[fam];
+            double maxDefault = scaleMaxDefaults[fam];
+            double min = minDefault, max = maxDefault;
+            // An axis without extent leaves this one at its full extent.
+            double extent = axis.autoScaleMax - axis.autoScaleMin;
+            if (extent != 0.0)
+            {
+                double factor = (maxDefault - minDefault) / extent;
+                // An end of axis at its default keeps this end exactly at its default.
+                if (axis.scaleMin != axis.autoScaleMin)
+                    min = minDefault + (axis.scaleMin - axis.autoScaleMin) * factor;
+                if (axis.scaleMax != axis.autoScaleMax)
+                    max = minDefault + (axis.scaleMax - axis.autoScaleMin) * factor;
+            }
+            scaleMin = scaleMinValues[fam] = min;
+            scaleMax = scaleMaxValues[fam] = max;
+            autoMins[fam] = (min == minDefault);
+            autoMaxs[fam] = (max == maxDefault);
+            autoScaleMin = minDefault;
+            autoScaleMax = maxDefault;
+            if (autoMajTicks[fam])
+                UpdateAutoMajorTickInterval();
+        }
+
+        /// <summary>
         /// Draws the axis along one side of the data rectangle p1-p2 (left and right: vertical,
         /// bottom and top: horizontal): the grid lines across the rectangle at the major and minor
         /// ticks when gridLines is given and set to draw, then, when DrawAxis is set, the axis

@@ -185,8 +185,11 @@ namespace GprViewer
                     winAxisTop.MajorTickInterval = winAxisTop.SampleTimeMajTickInt;
                     winAxisTop.NumMinorTicks = winAxisTop.SampleTimeMinTickCount;
                 }
-                else if ((winAxisTop.ScaleType == GprConstants.AxisScaleType.sampleDepthM) ||
-                         (winAxisTop.ScaleType == GprConstants.AxisScaleType.sampleDepthF))
+                // A type whose data the file lacks, its button disabled, falls back to the index
+                // type here already, so that the adjustment to the bottom axis uses the type in use.
+                else if (((winAxisTop.ScaleType == GprConstants.AxisScaleType.sampleDepthM) ||
+                          (winAxisTop.ScaleType == GprConstants.AxisScaleType.sampleDepthF)) &&
+                         axisTopScaleSampleDepthRadioButton.Enabled)
                 {
                     axisTopScaleAutoMajorTickIntervalCheckBox.Checked = winAxisTop.AutoSampleDepthMajTick;
                     if (axisTopScaleAutoMajorTickIntervalCheckBox.Checked) { winAxisTop.UpdateAutoMajorTickInterval(); }
@@ -260,7 +263,8 @@ namespace GprViewer
             else // traces
             {
                 // assign gui controls based on type (index, time, x pos,y pos, dist m, dist f)
-                if (winAxisTop.ScaleType == GprConstants.AxisScaleType.traceTime)
+                if (winAxisTop.ScaleType == GprConstants.AxisScaleType.traceTime &&
+                    axisTopScaleTraceTimeRadioButton.Enabled)
                 {
                     axisTopScaleAutoMajorTickIntervalCheckBox.Checked = winAxisTop.AutoTraceTimeMajTick;
                     if (axisTopScaleAutoMajorTickIntervalCheckBox.Checked) { winAxisTop.UpdateAutoMajorTickInterval(); }
@@ -278,8 +282,9 @@ namespace GprViewer
                     winAxisTop.MajorTickInterval = winAxisTop.TraceTimeMajTickInt;
                     winAxisTop.NumMinorTicks = winAxisTop.TraceTimeMinTickCount;
                 }
-                else if ((winAxisTop.ScaleType == GprConstants.AxisScaleType.traceDistanceM) ||
-                         (winAxisTop.ScaleType == GprConstants.AxisScaleType.traceDistanceF))
+                else if (((winAxisTop.ScaleType == GprConstants.AxisScaleType.traceDistanceM) ||
+                          (winAxisTop.ScaleType == GprConstants.AxisScaleType.traceDistanceF)) &&
+                         axisTopScaleTraceDistanceRadioButton.Enabled)
                 {
                     axisTopScaleAutoMajorTickIntervalCheckBox.Checked = winAxisTop.AutoTraceDistMajTick;
                     if (axisTopScaleAutoMajorTickIntervalCheckBox.Checked) { winAxisTop.UpdateAutoMajorTickInterval(); }

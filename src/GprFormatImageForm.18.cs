@@ -136,7 +136,7 @@ namespace GprViewer
 					axisLeftScaleMajorTickIntervalTextBox.Text =
 						displayMajorTickInterval.ToString("F03");
 				}
-				UpdateAxisLeftScaleTab(true);
+				UpdateAxisLeftAndRightScaleTabs(true);
 				UpdateAxisLeftTitlePreview();
 			}
 			else
@@ -274,7 +274,7 @@ namespace GprViewer
 								// The box is unchecked below, after the new value is stored, so its
 								// unchecked branch only clears the auto flag.
 								axisLeftScaleAutoMaximumCheckBoxCheckFlag = true;
-								UpdateAxisLeftScaleTab(true);
+								UpdateAxisLeftAndRightScaleTabs(true);
 								UpdateAxisLeftTitlePreview();
 							}
 						}
@@ -440,7 +440,7 @@ namespace GprViewer
 					axisLeftScaleMajorTickIntervalTextBox.Text =
 						displayMajorTickInterval.ToString("F03");
 				}
-				UpdateAxisLeftScaleTab(true);
+				UpdateAxisLeftAndRightScaleTabs(true);
 				UpdateAxisLeftTitlePreview();
 			}
 			else
@@ -578,7 +578,7 @@ namespace GprViewer
 								// The box is unchecked below, after the new value is stored, so its
 								// unchecked branch only clears the auto flag.
 								axisLeftScaleAutoMinimumCheckBoxCheckFlag = true;
-								UpdateAxisLeftScaleTab(true);
+								UpdateAxisLeftAndRightScaleTabs(true);
 								UpdateAxisLeftTitlePreview();
 							}
 						}
@@ -1177,7 +1177,7 @@ namespace GprViewer
 				winAxisLeft.ScaleTypeForTracesLeftOrBottom = scaleType;
 			// Loads the range, ticks and auto flags of the new type; it may fall back to the
 			// index type.
-			UpdateAxisLeftScaleTab(false);
+			UpdateAxisLeftAndRightScaleTabs(false);
 			// Meters and feet apply only to depth, elevation, distance and coordinates.
 			bool metersOrFeet = winAxisLeft.IsUnitsMetersOrFeet();
 			axisLeftScaleMetersRadioButton.Enabled = metersOrFeet;
@@ -1199,6 +1199,22 @@ namespace GprViewer
 				UpdateAxisLeftTitlePreview();
 			}
 			UpdateFormatImagePreview();
+		}
+
+		/// <summary>
+		/// Reloads the left scale tab after its range or scale type changed and lets the right
+		/// axis follow. Pass false to leave the preview undrawn.
+		/// </summary>
+		private void UpdateAxisLeftAndRightScaleTabs(bool updatePreview)
+		{
+			UpdateAxisLeftScaleTab(false);
+			// While the right axis is being assigned, AssignAxisRightGui adjusts it itself.
+			if (winAxisRight != null && winAxisRight.IsInitialized)
+			{
+				winAxisRight.FollowScale(winAxisLeft);
+				UpdateAxisRightScaleTab(false);
+			}
+			if (updatePreview) UpdateFormatImagePreview();
 		}
 
 		#endregion
@@ -2369,8 +2385,9 @@ namespace GprViewer
 				winAxisRight.ScaleTypeForSamplesRightOrTop = scaleType;
 			else
 				winAxisRight.ScaleTypeForTracesRightOrTop = scaleType;
-			// Loads the range, ticks and auto flags of the new type; it may fall back to the
-			// index type.
+			// The range of the new type follows the left axis; the tab then loads it with the
+			// ticks and auto flags of the type, and it may fall back to the index type.
+			winAxisRight.FollowScale(winAxisLeft);
 			UpdateAxisRightScaleTab(false);
 			// Meters and feet apply only to depth, elevation, distance and coordinates.
 			bool metersOrFeet = winAxisRight.IsUnitsMetersOrFeet();
@@ -2867,6 +2884,8 @@ namespace GprViewer
 			winAxisRight.IsInitialized = false;
 			winAxisRight.Reversed = IsLeftOrRightReversed();
 			AssignAxisRightScaleTab();
+			// The right axis spans the part of the data that the left axis shows.
+			winAxisRight.FollowScale(winAxisLeft);
 			AssignAxisRightPatternsGui();
 			AssignAxisRightTitleFontNumberGui();
 			winAxisRight.IsInitialized = true;

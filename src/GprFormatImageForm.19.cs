@@ -709,154 +709,20 @@ namespace GprViewer
                     winAxisTop.NumMinorTicks = winAxisTop.TraceIndexMinTickCount;
                 }
             }
+            // The units are those of the scale in use, which may have fallen back.
+            axisTopScaleUnitsTextBox.Text = winAxisTop.UnitsStr = GprConstants.AXIS_UNITS_STR[(int)winAxisTop.ScaleType];
 
             if (updatePreview) UpdateFormatImagePreview();
         }
 
         /// <summary>
-        /// Makes the top axis span the same part of the data as the bottom axis. Both run along the
-        /// same image dimension and the preview crops the data by the bottom range only, so the top
-        /// range is the bottom range carried over, in proportion, into the top axis's own units:
-        /// e.g. with traces 0 to 100 over 0 to 5 m, a bottom range of 20 to 60 gives a top range
-        /// of 1 to 3 m. The result goes into the top axis's fields for its current scale type, so
-        /// UpdateAxisTopScaleTab, which reloads the tab from those fields, keeps it.
+        /// Makes the top axis span the same part of the data as the bottom axis, in its own units
+        /// (GprAxis.FollowScale). The result goes into the top axis's fields for its current
+        /// scale type, so UpdateAxisTopScaleTab, which reloads the tab from those fields, keeps it.
         /// </summary>
         private void AdjustAxisTopScaleForBottomScale()
         {
-            // Only when both axes label the same dimension, samples or traces.
-            if (winAxisTop.SamplesOrTraces != winAxisBottom.SamplesOrTraces) return;
-
-            double topMinDefault = winAxisTop.AutoScaleMin;
-            double topMaxDefault = winAxisTop.AutoScaleMax;
-            switch (winAxisTop.ScaleType)
-            {
-                case GprConstants.AxisScaleType.sampleIndex:
-                    topMinDefault = winAxisTop.SampleIndexMinDefault;
-                    topMaxDefault = winAxisTop.SampleIndexMaxDefault;
-                    break;
-                case GprConstants.AxisScaleType.sampleTime:
-                    topMinDefault = winAxisTop.SampleTimeMinDefault;
-                    topMaxDefault = winAxisTop.SampleTimeMaxDefault;
-                    break;
-                case GprConstants.AxisScaleType.sampleDepthM:
-                case GprConstants.AxisScaleType.sampleDepthF:
-                    topMinDefault = winAxisTop.SampleDepthMinDefault;
-                    topMaxDefault = winAxisTop.SampleDepthMaxDefault;
-                    break;
-                case GprConstants.AxisScaleType.sampleElevationM:
-                case GprConstants.AxisScaleType.sampleElevationF:
-                    topMinDefault = winAxisTop.SampleElevMinDefault;
-                    topMaxDefault = winAxisTop.SampleElevMaxDefault;
-                    break;
-                case GprConstants.AxisScaleType.traceIndex:
-                    topMinDefault = winAxisTop.TraceIndexMinDefault;
-                    topMaxDefault = winAxisTop.TraceIndexMaxDefault;
-                    break;
-                case GprConstants.AxisScaleType.traceTime:
-                    topMinDefault = winAxisTop.TraceTimeMinDefault;
-                    topMaxDefault = winAxisTop.TraceTimeMaxDefault;
-                    break;
-                case GprConstants.AxisScaleType.traceDistanceM:
-                case GprConstants.AxisScaleType.traceDistanceF:
-                    topMinDefault = winAxisTop.TraceDistMinDefault;
-                    topMaxDefault = winAxisTop.TraceDistMaxDefault;
-                    break;
-                case GprConstants.AxisScaleType.traceXCoordM:
-                case GprConstants.AxisScaleType.traceXCoordF:
-                    topMinDefault = winAxisTop.TraceXCoordMinDefault;
-                    topMaxDefault = winAxisTop.TraceXCoordMaxDefault;
-                    break;
-                case GprConstants.AxisScaleType.traceYCoordM:
-                case GprConstants.AxisScaleType.traceYCoordF:
-                    topMinDefault = winAxisTop.TraceYCoordMinDefault;
-                    topMaxDefault = winAxisTop.TraceYCoordMaxDefault;
-                    break;
-            }
-
-            // A bottom axis without extent leaves the top axis at its own full extent.
-            double topMin = topMinDefault;
-            double topMax = topMaxDefault;
-            double bottomExtent = winAxisBottom.AutoScaleMax - winAxisBottom.AutoScaleMin;
-            if (bottomExtent != 0.0)
-            {
-                double factor = (topMaxDefault - topMinDefault) / bottomExtent;
-                // A bottom end at its default keeps the top end exactly at its default.
-                if (winAxisBottom.ScaleMin != winAxisBottom.AutoScaleMin)
-                    topMin = topMinDefault + (winAxisBottom.ScaleMin - winAxisBottom.AutoScaleMin) * factor;
-                if (winAxisBottom.ScaleMax != winAxisBottom.AutoScaleMax)
-                    topMax = topMinDefault + (winAxisBottom.ScaleMax - winAxisBottom.AutoScaleMin) * factor;
-            }
-            // The top ends stay automatic only while they are at their defaults, so recomputing
-            // the defaults (GprAxis.UpdateDefaultScales) does not undo the adjustment.
-            bool autoMin = (topMin == topMinDefault);
-            bool autoMax = (topMax == topMaxDefault);
-
-            switch (winAxisTop.ScaleType)
-            {
-                case GprConstants.AxisScaleType.sampleIndex:
-                    winAxisTop.SampleIndexMin = topMin;
-                    winAxisTop.SampleIndexMax = topMax;
-                    winAxisTop.AutoSampleIndexMin = autoMin;
-                    winAxisTop.AutoSampleIndexMax = autoMax;
-                    break;
-                case GprConstants.AxisScaleType.sampleTime:
-                    winAxisTop.SampleTimeMin = topMin;
-                    winAxisTop.SampleTimeMax = topMax;
-                    winAxisTop.AutoSampleTimeMin = autoMin;
-                    winAxisTop.AutoSampleTimeMax = autoMax;
-                    break;
-                case GprConstants.AxisScaleType.sampleDepthM:
-                case GprConstants.AxisScaleType.sampleDepthF:
-                    winAxisTop.SampleDepthMin = topMin;
-                    winAxisTop.SampleDepthMax = topMax;
-                    winAxisTop.AutoSampleDepthMin = autoMin;
-                    winAxisTop.AutoSampleDepthMax = autoMax;
-                    break;
-                case GprConstants.AxisScaleType.sampleElevationM:
-                case GprConstants.AxisScaleType.sampleElevationF:
-                    winAxisTop.SampleElevMin = topMin;
-                    winAxisTop.SampleElevMax = topMax;
-                    winAxisTop.AutoSampleElevMin = autoMin;
-                    winAxisTop.AutoSampleElevMax = autoMax;
-                    break;
-                case GprConstants.AxisScaleType.traceIndex:
-                    winAxisTop.TraceIndexMin = topMin;
-                    winAxisTop.TraceIndexMax = topMax;
-                    winAxisTop.AutoTraceIndexMin = autoMin;
-                    winAxisTop.AutoTraceIndexMax = autoMax;
-                    break;
-                case GprConstants.AxisScaleType.traceTime:
-                    winAxisTop.TraceTimeMin = topMin;
-                    winAxisTop.TraceTimeMax = topMax;
-                    winAxisTop.AutoTraceTimeMin = autoMin;
-                    winAxisTop.AutoTraceTimeMax = autoMax;
-                    break;
-                case GprConstants.AxisScaleType.traceDistanceM:
-                case GprConstants.AxisScaleType.traceDistanceF:
-                    winAxisTop.TraceDistMin = topMin;
-                    winAxisTop.TraceDistMax = topMax;
-                    winAxisTop.AutoTraceDistMin = autoMin;
-                    winAxisTop.AutoTraceDistMax = autoMax;
-                    break;
-                case GprConstants.AxisScaleType.traceXCoordM:
-                case GprConstants.AxisScaleType.traceXCoordF:
-                    winAxisTop.TraceXCoordMin = topMin;
-                    winAxisTop.TraceXCoordMax = topMax;
-                    winAxisTop.AutoTraceXCoordMin = autoMin;
-                    winAxisTop.AutoTraceXCoordMax = autoMax;
-                    break;
-                case GprConstants.AxisScaleType.traceYCoordM:
-                case GprConstants.AxisScaleType.traceYCoordF:
-                    winAxisTop.TraceYCoordMin = topMin;
-                    winAxisTop.TraceYCoordMax = topMax;
-                    winAxisTop.AutoTraceYCoordMin = autoMin;
-                    winAxisTop.AutoTraceYCoordMax = autoMax;
-                    break;
-            }
-            winAxisTop.AutoScaleMin = topMinDefault;
-            winAxisTop.AutoScaleMax = topMaxDefault;
-            winAxisTop.ScaleMin = topMin;
-            winAxisTop.ScaleMax = topMax;
+            winAxisTop.FollowScale(winAxisBottom);
         }
         #endregion
 

@@ -56,8 +56,11 @@ namespace GprViewer
                     winAxisBottom.MajorTickInterval = winAxisBottom.SampleTimeMajTickInt;
                     winAxisBottom.NumMinorTicks = winAxisBottom.SampleTimeMinTickCount;
                 }
-                else if (winAxisBottom.ScaleType == GprConstants.AxisScaleType.sampleDepthM ||
-                    winAxisBottom.ScaleType == GprConstants.AxisScaleType.sampleDepthF)
+                // A type whose data the file lacks, its button disabled, falls back to the
+                // index type, as in GprAxis.UpdateActiveScale.
+                else if ((winAxisBottom.ScaleType == GprConstants.AxisScaleType.sampleDepthM ||
+                    winAxisBottom.ScaleType == GprConstants.AxisScaleType.sampleDepthF) &&
+                    axisBottomScaleSampleDepthRadioButton.Enabled)
                 {
                     axisBottomScaleAutoMinimumCheckBox.Checked = winAxisBottom.AutoSampleDepthMin;
                     axisBottomScaleAutoMaximumCheckBox.Checked = winAxisBottom.AutoSampleDepthMax;
@@ -134,7 +137,9 @@ namespace GprViewer
 
             else
             {
-                if (winAxisBottom.ScaleType == GprConstants.AxisScaleType.traceTime)
+                // As for samples, time and distance need their data (buttons enabled).
+                if (winAxisBottom.ScaleType == GprConstants.AxisScaleType.traceTime &&
+                    axisBottomScaleTraceTimeRadioButton.Enabled)
                 {
                     axisBottomScaleAutoMinimumCheckBox.Checked = winAxisBottom.AutoTraceTimeMin;
                     axisBottomScaleAutoMaximumCheckBox.Checked = winAxisBottom.AutoTraceTimeMax;
@@ -152,8 +157,9 @@ namespace GprViewer
                     winAxisBottom.MajorTickInterval = winAxisBottom.TraceTimeMajTickInt;
                     winAxisBottom.NumMinorTicks = winAxisBottom.TraceTimeMinTickCount;
                 }
-                else if (winAxisBottom.ScaleType == GprConstants.AxisScaleType.traceDistanceM ||
-                    winAxisBottom.ScaleType == GprConstants.AxisScaleType.traceDistanceF)
+                else if ((winAxisBottom.ScaleType == GprConstants.AxisScaleType.traceDistanceM ||
+                    winAxisBottom.ScaleType == GprConstants.AxisScaleType.traceDistanceF) &&
+                    axisBottomScaleTraceDistanceRadioButton.Enabled)
                 {
                     axisBottomScaleAutoMinimumCheckBox.Checked = winAxisBottom.AutoTraceDistMin;
                     axisBottomScaleAutoMaximumCheckBox.Checked = winAxisBottom.AutoTraceDistMax;
@@ -198,6 +204,8 @@ namespace GprViewer
                     winAxisBottom.NumMinorTicks = winAxisBottom.TraceIndexMinTickCount;
                 }
             }
+            // The units are those of the scale in use, which may have fallen back.
+            axisBottomScaleUnitsTextBox.Text = winAxisBottom.UnitsStr = GprConstants.AXIS_UNITS_STR[(int)winAxisBottom.ScaleType];
 
             if (updatePreview) UpdateFormatImagePreview();
         }

@@ -159,6 +159,8 @@ namespace GprViewer
 				axis.UpdateDefaultScales();
 				axis.UpdateActiveScale();
 			}
+			WinAxisTop.FollowScale(WinAxisBottom);
+			WinAxisRight.FollowScale(WinAxisLeft);
 			SetProcessedData(shortData, results);
 			return true;
 		}

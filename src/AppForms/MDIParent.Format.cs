@@ -74,6 +74,9 @@ namespace GprViewer.AppForms
                 win.WinAxisRight = CopyAxis(dlg.WinAxisRight, win);
                 win.WinAxisTop = CopyAxis(dlg.WinAxisTop, win);
                 win.WinAxisBottom = CopyAxis(dlg.WinAxisBottom, win);
+                // the top and right axes span the part of win's data that its bottom and left show
+                win.WinAxisTop.FollowScale(win.WinAxisBottom);
+                win.WinAxisRight.FollowScale(win.WinAxisLeft);
             }
             win.WinImageGridLinesHor = (GprImageGridLines)dlg.WinImageGridLinesHor.Clone();
             win.WinImageGridLinesVer = (GprImageGridLines)dlg.WinImageGridLinesVer.Clone();

@@ -150,6 +150,53 @@ namespace GprViewer.Tests
         }
 
         [Fact]
+        public void TheRightAxisFollowsTheLeftAxis()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow win = Open(main, 40);
+                string shown = null;
+                FormatImage(main, delegate (GprFormatImageForm dlg)
+                {
+                    Enter(dlg, "axisLeftScaleMaximumTextBox", "30");
+                    shown = Find<TextBox>(dlg, "axisRightScaleMaximumTextBox").Text;
+                }, "applyButton");
+
+                // 32 samples over 50 ns: 30 ns lie at sample 18.6
+                Assert.Equal("19", shown);
+                Assert.Equal(30.0, win.WinAxisLeft.ScaleMax);
+                Assert.Equal(18.6, win.WinAxisRight.ScaleMax, 6);
+            }
+        }
+
+        [Fact]
+        public void ApplyToAllLetsEveryWindowsTopAxisFollowItsOwnData()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow plain = Open(main, 50);
+                GprWindow close = Open(main, 50, 20);
+                GprWindow win = Open(main, 50, 5);
+                FormatImage(main, delegate (GprFormatImageForm dlg)
+                {
+                    Enter(dlg, "axisBottomScaleMinimumTextBox", "10");
+                    Enter(dlg, "axisBottomScaleMaximumTextBox", "40");
+                }, "applyToAllButton");
+
+                // traces 10 to 40 lie at 2 to 8 m 0.2 m apart, at 0.5 to 2 m 0.05 m apart
+                Assert.Equal(2.0, win.WinAxisTop.ScaleMin, 6);
+                Assert.Equal(8.0, win.WinAxisTop.ScaleMax, 6);
+                Assert.Equal(0.5, close.WinAxisTop.ScaleMin, 6);
+                Assert.Equal(2.0, close.WinAxisTop.ScaleMax, 6);
+                // without positions the top axis falls back to trace numbers, then follows
+                Assert.Equal(GprConstants.AxisScaleType.traceIndex, plain.WinAxisTop.ScaleType);
+                Assert.Equal(40.0, plain.WinAxisTop.ScaleMax, 6);
+            }
+        }
+
+        [Fact]
         public void ExceptForAxesLeavesEveryWindowsAxes()
         {
             using (MDIParent main = new MDIParent(false))
