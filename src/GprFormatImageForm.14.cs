@@ -59,6 +59,7 @@ namespace GprViewer
                     axisTopScaleFeetRadioButton.Enabled = true;
                 }
 
+                if (winAxisTop.ScaleType == GprConstants.AxisScaleType.none) { winAxisTop.ScaleType = GprConstants.AxisScaleType.sampleIndex; }
                 if (winAxisTop.ScaleType == GprConstants.AxisScaleType.sampleIndex)
                 {
                     axisTopScaleSampleNumberRadioButton.Checked = true;
@@ -86,6 +87,7 @@ namespace GprViewer
                 axisTopScaleSampleButtonPanel.Visible = false;
                 axisTopScaleTraceButtonPanel.Visible = true;
 
+                axisTopScaleTraceTimeRadioButton.Enabled = true;
                 if (winAxisTop.GprWin.WinGprInfo.in_traces_per_sec == 0.0) {
                     // traces/sec is unknown
                     axisTopScaleTraceTimeRadioButton.Enabled = false;
