@@ -173,10 +173,10 @@ namespace GprViewer.GprIo
 								month = day = year = 0;
 								pos2 = 0;
 								pos1 = gprInfo.hd_title3_date.ToString().IndexOf("/", pos2);
-								if (pos1 > 1)
+								if (pos1 > 0)
 								{
 									dateStr = gprInfo.hd_title3_date.ToString().Substring(pos2, pos1 - pos2);
-									month = int.Parse(dateStr);
+									int.TryParse(dateStr, out month);
 									pos2 = pos1 + 1;
 								}
 								pos1 = gprInfo.hd_title3_date.ToString().IndexOf("/", pos2);
@@ -184,7 +184,7 @@ namespace GprViewer.GprIo
 								{
 									int endpos;
 									dateStr = gprInfo.hd_title3_date.ToString().Substring(pos2, pos1 - pos2);
-									day = int.Parse(dateStr);
+									int.TryParse(dateStr, out day);
 									pos2 = pos1 + 1;
 									pos1 = gprInfo.hd_title3_date.ToString().IndexOf(" ", pos2);
 									if (pos1 > 1)
@@ -196,8 +196,7 @@ namespace GprViewer.GprIo
 										endpos = gprInfo.hd_title3_date.Length;
 									}
 									dateStr = gprInfo.hd_title3_date.ToString().Substring(pos2, endpos - pos2);
-									year = int.Parse(dateStr);
-									if (year < 100)
+									if (int.TryParse(dateStr, out year) && year < 100)
 									{
 										year += 1900;
 									}
