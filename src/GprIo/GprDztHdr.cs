@@ -826,6 +826,7 @@ namespace GprViewer.GprIo
       if (bytes == null || bytes.Length != DZT_FILEHDR_SIZE)
         return null;
       GprDztHdr hdr = new GprDztHdr();
+      hdr.isSIR3000 = isSIR3000;
       try
       {
         // Assumes the file's byte order matches the host's, as the writer produces.

@@ -401,7 +401,7 @@ namespace GprViewer.GprIo
                 gprInfo.in_gain_pts[i] = hdr.gain[i];
                 gprInfo.out_gain_pts[i] = hdr.gain[i];
             }
-            gprInfo.text = hdr.text.ToString();
+            gprInfo.text = hdr.text == null ? String.Empty : hdr.text.ToString();   // SIR-3000 text is not decoded
             // start position, final position, position step
             String[] sarr = gprInfo.text.Split(null);
             for (int i = 0; i < sarr.Length; i++)
