@@ -390,6 +390,7 @@ namespace GprViewer.GprIo
               }
             }
             if (numm == 0) {
+               stream.Close();
                gprInfo.have_marks = false;
                return;
             }
@@ -662,6 +663,7 @@ namespace GprViewer.GprIo
               }
             }
             if (num == 0) {
+               stream.Close();
                gprInfo.have_xyzs = false;
                gprInfo.num_xyzs = 0;
                return;
