@@ -220,7 +220,7 @@ namespace GprViewer
                     break;
                 } // while (n<nchars && m<chrnum.length() && numAllowed)
                 if (!(n <= nchars && m < chrnum.Length) && !numAllowed) { chrnum = null; return null; }
-                if (numAllowed)
+                if (numAllowed || (n >= nchars && numNumbers))
                 {
                     char[] chrWorking = new char[m];
                     for (int j = 0; j < m; j++) { chrWorking[j] = chrnum[j]; }
