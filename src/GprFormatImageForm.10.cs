@@ -99,6 +99,7 @@ namespace GprViewer
 
                 // With a trace rate of zero, trace time cannot be selected. The radio may still be
                 // checked below if traceTime is the stored type.
+                axisBottomScaleTraceTimeRadioButton.Enabled = true;
                 if (winAxisBottom.GprWin.WinGprInfo.in_traces_per_sec == 0)
                 {
                     axisBottomScaleTraceTimeRadioButton.Enabled = false;

@@ -82,6 +82,7 @@ namespace GprViewer
 				axisLeftScaleTraceButtonPanel.Visible = true;
 				// A trace rate of zero leaves nothing to derive trace time from, so that choice is
 				// disabled.
+				axisLeftScaleTraceTimeRadioButton.Enabled = true;
 				if (winAxisLeft.GprWin.WinGprInfo.in_traces_per_sec == 0.0)
 					axisLeftScaleTraceTimeRadioButton.Enabled = false;
 				if (winAxisLeft.ScaleType == GprConstants.AxisScaleType.traceTime)

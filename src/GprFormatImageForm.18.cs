@@ -2972,6 +2972,7 @@ namespace GprViewer
 				axisRightScaleTraceButtonPanel.Visible = true;
 				// A trace rate of zero leaves nothing to derive trace time from, so that choice is
 				// disabled.
+				axisRightScaleTraceTimeRadioButton.Enabled = true;
 				if (winAxisRight.GprWin.WinGprInfo.in_traces_per_sec == 0.0)
 					axisRightScaleTraceTimeRadioButton.Enabled = false;
 				if (winAxisRight.ScaleType == GprConstants.AxisScaleType.traceTime)
