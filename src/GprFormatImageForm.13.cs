@@ -77,6 +77,8 @@ namespace GprViewer
 			else // traces
 			{
 				winAxisLeft.ScaleType = winAxisLeft.ScaleTypeForTracesLeftOrBottom;
+				if (winAxisLeft.ScaleType == GprConstants.AxisScaleType.none)
+					winAxisLeft.ScaleType = GprConstants.AxisScaleType.traceIndex;
 				axisLeftScaleSamplesTracesLabel.Text = "Traces";
 				axisLeftScaleSampleButtonPanel.Visible = false;
 				axisLeftScaleTraceButtonPanel.Visible = true;

@@ -2967,6 +2967,8 @@ namespace GprViewer
 			else // traces
 			{
 				winAxisRight.ScaleType = winAxisRight.ScaleTypeForTracesRightOrTop;
+				if (winAxisRight.ScaleType == GprConstants.AxisScaleType.none)
+					winAxisRight.ScaleType = GprConstants.AxisScaleType.traceIndex;
 				axisRightScaleSamplesTracesLabel.Text = "Traces";
 				axisRightScaleSampleButtonPanel.Visible = false;
 				axisRightScaleTraceButtonPanel.Visible = true;
