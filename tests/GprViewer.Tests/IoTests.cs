@@ -215,6 +215,43 @@ namespace GprViewer.Tests
             Assert.Equal(TestFiles.DztValue(1, 1, 4), data[4 + 1]);   // samples 0-1 come from channel 0
         }
 
+        [Theory]
+        [InlineData("2/05/2020", 2020, 2, 5)]           // a one-digit month, as SaveHdFile writes it
+        [InlineData("Surveyed 2/05/2020", 1, 1, 1)]     // no plain month: no date, but the file opens
+        public void Dt1HeaderDateIsReadFromTheThirdLine(string date, int year, int month, int day)
+        {
+            WithMain((main, dir) =>
+            {
+                string path = WriteFile(dir, "dt1");
+                string hd = Path.Combine(dir, "small.hd");
+                File.WriteAllText(hd, File.ReadAllText(hd).Replace("12/05/2020", date));
+                GprWindow win = main.OpenGprFile(path);
+                Assert.NotNull(win);
+                Assert.Equal(new DateTime(year, month, day), win.WinGprInfo.inDateTimeCreated);
+            });
+        }
+
+        [Theory]
+        [InlineData(0x00FF, 0.05)]      // SIR-10: the step is read from the text
+        [InlineData(0x0700, 0.0)]       // SIR-3000: the text is not decoded
+        public void DztHeaderTextGivesTheStepSize(int tag, double step)
+        {
+            WithMain((main, dir) =>
+            {
+                string path = TestFiles.WriteSmallDzt(dir, Traces, Samples);
+                string text = "survey step=.05";
+                byte[] bytes = File.ReadAllBytes(path);
+                BitConverter.GetBytes((ushort)tag).CopyTo(bytes, 0);
+                BitConverter.GetBytes((ushort)512).CopyTo(bytes, 44);                 // rh_text
+                BitConverter.GetBytes((ushort)(text.Length + 1)).CopyTo(bytes, 46);   // rh_ntext, with the ending '\0'
+                System.Text.Encoding.ASCII.GetBytes(text).CopyTo(bytes, 512);
+                File.WriteAllBytes(path, bytes);
+                GprWindow win = main.OpenGprFile(path);
+                Assert.NotNull(win);
+                Assert.Equal(step, win.WinGprInfo.in_position_step_size, 6);
+            });
+        }
+
         [Fact]
         public void DztMarksAndXyzSideFilesGiveTraceHeaders()
         {
