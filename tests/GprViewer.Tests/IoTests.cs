@@ -185,7 +185,7 @@ namespace GprViewer.Tests
         [Fact]
         public void SavingAWindowTwiceLeavesItsInfoAlone()
         {
-            // S9: the DZT writer pads 5 samples to 8 and used to store that in the window's info.
+            // The DZT writer pads 5 samples to 8 and used to store that in the window's info.
             WithMain((main, dir) =>
             {
                 string path = TestFiles.WriteSmallDzt(dir, 2, 5);
@@ -203,7 +203,7 @@ namespace GprViewer.Tests
         [Fact]
         public void DztChannelPicksTheSameChannelForHeaderAndData()
         {
-            // S1: channel 1 is the second channel in both readers.
+            // Channel 1 is the second channel in both readers.
             string path = TestFiles.WriteSmallDzt(TestFiles.NewDir(), 2, 4, 2);
             GprInfo info = GprIO.GetGprInfo(path, 1, false);
             int[] i32;
