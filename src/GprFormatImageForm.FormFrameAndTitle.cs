@@ -14,7 +14,7 @@ namespace GprViewer
     {
         /* The window being formatted, and the working copies of its format objects. UpdateSettings
          * replaces each copy with a Clone() of the window's object; the caller reads them back
-         * through the properties in .6.cs. */
+         * through the properties in GprFormatImageForm.PropertiesAndVerticalGridLines.cs. */
         private GprWindow gprWin = null;
         private GprMargins winMargins = null;
         private GprFrame winFrame = null;
