@@ -62,6 +62,7 @@ namespace GprViewer
                         m1 = m1 + "\nTo run multiple instances at the same time, add the command line argument -m-";
                         m1 = m1 + "\n\nFor example, in the properties dialog for the Desktop shortcut make the Target match the following.";
                         m1 = m1 + "\n\"<your drive>:\\<your folders>\\GprViewer.exe\" -m-";
+                        MessageBox.Show(m1);
                     }
                 }
             } // if (args.Length == 0)
