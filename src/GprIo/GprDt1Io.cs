@@ -449,7 +449,7 @@ namespace GprViewer.GprIo
 
 			if (printit)
 			{
-				finfo += (gprInfo.hd_proc_hist);
+				finfo += ("\n" + gprInfo.hd_proc_hist);
 			}
 
 			inStream.Close();
@@ -598,7 +598,7 @@ namespace GprViewer.GprIo
 			if (numTraces > availableTraces)
 			{
 				numTraces = (int)availableTraces;
-				gprInfo.in_traces_per_channel = gprInfo.in_total_traces_in_file = numTraces;
+				gprInfo.out_traces_per_channel = gprInfo.in_traces_per_channel = gprInfo.in_total_traces_in_file = numTraces;
 				message = pathname + "\n";
 				message += "    The data file contains less traces than are noted in the HD file.\n";
 				message += "    Number of traces has been reduced to " + numTraces +
@@ -686,7 +686,7 @@ namespace GprViewer.GprIo
 			catch (IndexOutOfRangeException ioore)
 			{
 				gprInfo.num_marks = gprInfo.num_xyzs = numTraces = traceCount;
-				gprInfo.in_traces_per_channel = gprInfo.in_total_traces_in_file = traceCount;
+				gprInfo.out_traces_per_channel = gprInfo.in_traces_per_channel = gprInfo.in_total_traces_in_file = traceCount;
 				message = pathname + "\n";
 				message += "    The data file contains less traces than are noted in the HD file.\n";
 				message += "    Number of traces has been reduced to " + numTraces +

@@ -204,13 +204,13 @@ namespace GprViewer.GprIo
       res[3] = (int)(datetime & dayMask) >> PR_HBOXH;
       res[4] = (int)(datetime & monMask) >> PR_LPF;
       res[5] = (int)(datetime & yrMask) >> 25;
-      res[0] *= 2;
       res[5] += 1980;
       //
       if (res[0] < 0)
         res[0] = 0;
       if (res[0] > 29)
         res[0] = 29;
+      res[0] *= 2;
       if (res[1] < 0)
         res[1] = 0;
       if (res[1] > 59)
@@ -254,8 +254,8 @@ namespace GprViewer.GprIo
       res[3] = (int)(datetime & dayMask) >> PR_HBOXH;
       res[4] = (int)(datetime & monMask) >> PR_LPF;
       res[5] = (int)(datetime & yrMask) >> 25;
-      // DZT sec are only 0-29; SIR 3000 may encode even second
-      res[0] *= 2;
+      // DZT sec are only 0-29; SIR 3000 may encode even second. They are doubled in the
+      // DateTime constructor below.
       res[5] += 1980;
       //
       if (res[0] < 0)
@@ -770,7 +770,10 @@ namespace GprViewer.GprIo
         if (gprInfo.out_num_gain_pts > 0)
         {
           ftemp = (float)gprInfo.out_gain_pts[i];
-          BitConverter.GetBytes(ftemp).CopyTo(dzthdr, gaindex);
+          byte[] b1 = BitConverter.GetBytes(ftemp);
+          if (gprInfo.in_storage_format == GprConstants.StorageFormat.DZTSIR3000)
+            Array.Reverse(b1); // reverse order for SIR-3000, as convertBhdrToDztHdr reads it
+          b1.CopyTo(dzthdr, gaindex);
           gaindex += 4;
         }
         else                  // leave first range gain point at 0 dB

@@ -323,8 +323,8 @@ namespace GprViewer.GprIo
                 {
                     // 2031-MHz, for example 
                     gprInfo.antenna_name.Trim();
-                    // Takes the text between the first space and "MHZ", or from the start if there
-                    // is no space or the space falls after "MHZ". Example: "Ant 400MHz" gives
+                    // Takes the text between the first space and "MH", or from the start if there
+                    // is no space or the space falls after "MH". Example: "Ant 400MHz" gives
                     // "400". A parse failure shows a message and leaves nominal_frequency
                     // unchanged.
                     int strtIndx = gprInfo.antenna_name.IndexOf(" ");
@@ -332,7 +332,7 @@ namespace GprViewer.GprIo
                         strtIndx++;
                     else
                         strtIndx = 0;
-                    int endIndx = gprInfo.antenna_name.ToUpper().IndexOf("MHZ");
+                    int endIndx = gprInfo.antenna_name.ToUpper().IndexOf("MH");
                     if (strtIndx > endIndx)
                         strtIndx = 0;
                     String s1 = gprInfo.antenna_name.Substring(strtIndx, endIndx - strtIndx);
@@ -406,28 +406,28 @@ namespace GprViewer.GprIo
             String[] sarr = gprInfo.text.Split(null);
             for (int i = 0; i < sarr.Length; i++)
             {
-                if (sarr[i].IndexOf("start") > -1 && sarr[i] != null)
+                // A token such as "Legend:" holds one of the words but no number; it is skipped.
+                String num = JLUtils.TrimStrToFirstNumber(sarr[i], false);
+                if (sarr[i].IndexOf("start") > -1 && num != null)
                 {
-                    gprInfo.in_start_position
-                        = Double.Parse((JLUtils.TrimStrToFirstNumber(sarr[i], false)));
+                    gprInfo.in_start_position = Double.Parse(num);
                     gprInfo.out_start_position = gprInfo.in_start_position;
                 }
                 if (sarr[i].IndexOf("stop") > -1
                   || sarr[i].IndexOf("final") > -1
                   || sarr[i].IndexOf("end") > -1)
                 {
-                    if (sarr[i] != null) 
+                    if (num != null)
                     {
-                        gprInfo.in_stop_position
-                            = Double.Parse(JLUtils.TrimStrToFirstNumber(sarr[i], false));
+                        gprInfo.in_stop_position = Double.Parse(num);
                         gprInfo.out_stop_position = gprInfo.in_stop_position;
                     }
                 }
-                if (sarr[i].IndexOf("step") > -1 && sarr[i] != null) 
+                if (sarr[i].IndexOf("step") > -1 && num != null)
                 {
                     // A positive step overrides the header's distance scale: 0.05 m gives 20
                     // traces per meter and 0.05 m per mark.
-                    double d = Double.Parse(JLUtils.TrimStrToFirstNumber(sarr[i], false));
+                    double d = Double.Parse(num);
                     if (d > 0)
                     {
                         gprInfo.in_position_step_size = d;
@@ -808,9 +808,9 @@ namespace GprViewer.GprIo
                 }
             }
             gprInfo.out_dztfilename = pathname;
-            // When the source name contains "dt1" past its first two characters, that source's
-            // header fields are appended to the text block so they are kept in the DZT header.
-            if (gprInfo.in_datafilename.ToLower().IndexOf("dt1") > 1)
+            // When the source is a DT1 file, its .hd header fields are appended to the text block
+            // so they are kept in the DZT header.
+            if (gprInfo.in_storage_format == GprConstants.StorageFormat.DT1)
             {
                 gprInfo.text = gprInfo.text + " " + gprInfo.hd_title1_id;
                 gprInfo.text = gprInfo.text + " " + gprInfo.hd_title2_description;

@@ -45,7 +45,7 @@ namespace GprViewer.Tests
                         + "NUMBER OF TRACES = 3\r\nNUMBER OF PTS/TRC = 4\r\nTIMEZERO AT POINT = 1\r\n"
                         + "TOTAL TIME WINDOW = 30\r\nSTARTING POSITION = 0\r\nFINAL POSITION = 0.2\r\n"
                         + "STEP SIZE USED = 0.1\r\nPOSITION UNITS = m\r\nNOMINAL FREQUENCY = 500\r\n"
-                        + "SURVEY MODE = Reflection\r\n");
+                        + "SURVEY MODE = Reflection\r\nSTACKING TYPE = F1\r\n");
                 if (fmt == "rd3")
                     File.WriteAllText(Path.Combine(dir, "small.rad"), "SAMPLES:4\r\nFREQUENCY:100.0\r\n"
                         + "DISTANCE INTERVAL:0.1\r\nANTENNAS:500 MHz\r\nLAST TRACE:3\r\n");
@@ -228,27 +228,78 @@ namespace GprViewer.Tests
                 GprWindow win = main.OpenGprFile(path);
                 Assert.NotNull(win);
                 Assert.Equal(new DateTime(year, month, day), win.WinGprInfo.inDateTimeCreated);
+                // the line after SURVEY MODE is printed on a line of its own
+                Assert.Contains("Reflection\nSTACKING TYPE = F1", main.MessagePanelText);
+            });
+        }
+
+        [Fact]
+        public void Dt1WithFewerTracesThanItsHdOpensAndSavesThoseItHolds()
+        {
+            WithMain((main, dir) =>
+            {
+                string path = WriteFile(dir, "dt1");
+                string hd = Path.Combine(dir, "small.hd");
+                File.WriteAllText(hd, File.ReadAllText(hd).Replace("NUMBER OF TRACES = 3", "NUMBER OF TRACES = 5"));
+                GprWindow win = null;
+                string shown = CloseBoxes(main, () => win = main.OpenGprFile(path));
+                Assert.Contains("Number of traces has been reduced to 3", shown);
+                AssertData("dt1", win);
+                Assert.True(main.SaveGprFile(Path.Combine(dir, "saved.dt1")));
+                Assert.Contains("NUMBER OF TRACES = 3", File.ReadAllText(Path.Combine(dir, "saved.hd")));
+                AssertData("dt1", main.OpenGprFile(Path.Combine(dir, "saved.dt1")));
             });
         }
 
         [Theory]
-        [InlineData(0x00FF, 0.05)]      // SIR-10: the step is read from the text
-        [InlineData(0x0700, 0.0)]       // SIR-3000: the text is not decoded
-        public void DztHeaderTextGivesTheStepSize(int tag, double step)
+        [InlineData(0x00FF, "start=1.5 stop=9.5 step=.05", "", 1.5, 9.5, 0.05, 0)]  // SIR-10: read from the text
+        [InlineData(0x0700, "start=1.5 stop=9.5 step=.05", "", 0, 0, 0.0, 0)]       // SIR-3000: the text is not decoded
+        [InlineData(0x00FF, "Legend: clay, line 4 start and end, step unknown", "Subecho 150 MH", 0, 0, 0.0, 150)]  // words without numbers; "MHz" cut to 14 characters
+        public void DztHeaderTextAndAntennaNameAreRead(int tag, string text, string antenna,
+            double start, double stop, double step, int frequency)
         {
             WithMain((main, dir) =>
             {
                 string path = TestFiles.WriteSmallDzt(dir, Traces, Samples);
-                string text = "survey step=.05";
                 byte[] bytes = File.ReadAllBytes(path);
                 BitConverter.GetBytes((ushort)tag).CopyTo(bytes, 0);
                 BitConverter.GetBytes((ushort)512).CopyTo(bytes, 44);                 // rh_text
                 BitConverter.GetBytes((ushort)(text.Length + 1)).CopyTo(bytes, 46);   // rh_ntext, with the ending '\0'
                 System.Text.Encoding.ASCII.GetBytes(text).CopyTo(bytes, 512);
+                System.Text.Encoding.ASCII.GetBytes(antenna).CopyTo(bytes, 98);       // rh_antname
+                File.WriteAllBytes(path, bytes);
+                GprWindow win = null;
+                Assert.Equal("", CloseBoxes(main, () => win = main.OpenGprFile(path)));
+                GprInfo info = win.WinGprInfo;
+                Assert.Equal(new[] { start, stop, step }, new[] { info.in_start_position, info.in_stop_position, info.in_position_step_size });
+                Assert.Equal(frequency, info.nominal_frequency);
+            });
+        }
+
+        [Fact]
+        public void Sir3000GainsAndDateSurviveSaveAsDzt()
+        {
+            WithMain((main, dir) =>
+            {
+                dir = Directory.CreateDirectory(Path.Combine(dir, "dt1_lines")).FullName;   // not a DT1 source
+                string path = TestFiles.WriteSmallDzt(dir, Traces, Samples);
+                byte[] bytes = File.ReadAllBytes(path);
+                BitConverter.GetBytes((ushort)0x0700).CopyTo(bytes, 0);
+                BitConverter.GetBytes(GprDztHdr.setDztDateTime(45, 30, 12, 7, 3, 2024)).CopyTo(bytes, 32);   // rh_create
+                bytes[129] = 3;                                                        // gain count, then the gains from 134
+                float[] gains = { -20, 10, 40 };
+                for (int i = 0; i < gains.Length; i++)
+                {
+                    byte[] g = BitConverter.GetBytes(gains[i]);
+                    Array.Reverse(g);
+                    g.CopyTo(bytes, 134 + 4 * i);
+                }
                 File.WriteAllBytes(path, bytes);
                 GprWindow win = main.OpenGprFile(path);
-                Assert.NotNull(win);
-                Assert.Equal(step, win.WinGprInfo.in_position_step_size, 6);
+                Assert.Contains("rh_create    = Mar 7, 2024 (12:30:44)", main.MessagePanelText);
+                Assert.Equal(new DateTime(2024, 3, 7, 12, 30, 44), win.WinGprInfo.inDateTimeCreated);
+                Assert.Equal("", CloseBoxes(main, () => Assert.True(main.SaveGprFile(Path.Combine(dir, "saved.dzt")))));
+                Assert.Equal(new double[] { -20, 10, 40 }, main.OpenGprFile(Path.Combine(dir, "saved.dzt")).WinGprInfo.out_gain_pts);
             });
         }
 
@@ -317,22 +368,30 @@ namespace GprViewer.Tests
             {
                 string path = Path.Combine(dir, "small.abc");
                 File.WriteAllText(path, "x");
-                string shown = null;
-                Timer timer = new Timer { Interval = 100 };
-                timer.Tick += delegate
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main && !(f is GprWindow));
-                    if (box == null) return;
-                    shown = MessageText(box);
-                    timer.Stop();
-                    box.Close();
-                };
-                timer.Start();
-                Assert.Null(main.OpenGprFile(path));
-                timer.Dispose();
+                GprWindow win = null;
+                string shown = CloseBoxes(main, () => win = main.OpenGprFile(path));
+                Assert.Null(win);
                 Assert.Contains("Invalid file type", shown);
                 Assert.Empty(main.MdiChildren);
             });
+        }
+
+        // Runs act while a timer closes every message box it shows; returns their texts.
+        static string CloseBoxes(MDIParent main, Action act)
+        {
+            string shown = "";
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main && !(f is GprWindow));
+                if (box == null) return;
+                shown += MessageText(box);
+                box.Close();
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Dispose(); }
+            return shown;
         }
 
         // Mono's message box draws its text and keeps it in the field msgbox_text; elsewhere it
