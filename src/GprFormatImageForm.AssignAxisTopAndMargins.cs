@@ -575,6 +575,8 @@ namespace GprViewer
 
                 // margins apply to viewport as well
                 winViewport.MarginsColor = winMargins.Color;
+                if (winViewport.Type == GprConstants.ViewportColorType.margins)
+                    winViewport.Color = winViewport.MarginsColor;
                 viewportColorMarginsPanel.BackColor = winMargins.Color;
 
                 UpdateFormatImagePreview();
@@ -675,13 +677,9 @@ namespace GprViewer
             UpdateFormatImagePreview();
         }
 
-        /// <summary>
-        /// Custom is selected here only through the ValueChanged handler. That handler runs only
-        /// when the box value actually changes and winMargins.IsInitialized is true, so a top
-        /// margin already at 5 leaves the current mode as it is.
-        /// </summary>
         private void overrideTopTo5Button_Click(object sender, EventArgs e)
         {
+            marginsCustomRadioButton.Checked = true;
             winMargins.TopCustom = winMargins.Top = 5;
             marginTopNumericUpDown.Value = winMargins.Top;
             UpdateFormatImagePreview();
@@ -689,6 +687,7 @@ namespace GprViewer
 
         private void overrideLeftTo5Button_Click(object sender, EventArgs e)
         {
+            marginsCustomRadioButton.Checked = true;
             winMargins.LeftCustom = winMargins.Left = 5;
             marginLeftNumericUpDown.Value = winMargins.Left;
             UpdateFormatImagePreview();
@@ -696,6 +695,7 @@ namespace GprViewer
 
         private void overrideRightTo5Button_Click(object sender, EventArgs e)
         {
+            marginsCustomRadioButton.Checked = true;
             winMargins.RightCustom = winMargins.Right = 5;
             marginRightNumericUpDown.Value = winMargins.Right;
             UpdateFormatImagePreview();
@@ -741,6 +741,7 @@ namespace GprViewer
 
         private void overrideLeftTo115Button_Click(object sender, EventArgs e)
         {
+            marginsCustomRadioButton.Checked = true;
             // 115 must be within the box's Maximum, or the Value assignment throws.
             winMargins.LeftCustom = winMargins.Left = 115;
             marginLeftNumericUpDown.Value = winMargins.Left;
@@ -749,6 +750,7 @@ namespace GprViewer
 
         private void overrideRightTo115Button_Click(object sender, EventArgs e)
         {
+            marginsCustomRadioButton.Checked = true;
             winMargins.RightCustom = winMargins.Right = 115;
             marginRightNumericUpDown.Value = winMargins.Right;
             UpdateFormatImagePreview();
@@ -756,6 +758,7 @@ namespace GprViewer
 
         private void overrideBottomTo95Button_Click(object sender, EventArgs e)
         {
+            marginsCustomRadioButton.Checked = true;
             winMargins.BottomCustom = winMargins.Bottom = 95;
             marginBottomNumericUpDown.Value = winMargins.Bottom;
             UpdateFormatImagePreview();
@@ -763,6 +766,7 @@ namespace GprViewer
 
         private void overrideTopTo120Button_Click(object sender, EventArgs e)
         {
+            marginsCustomRadioButton.Checked = true;
             // 120 must be within the top box's Maximum, or the Value assignment throws.
             winMargins.TopCustom = winMargins.Top = 120;
             marginTopNumericUpDown.Value = winMargins.Top;

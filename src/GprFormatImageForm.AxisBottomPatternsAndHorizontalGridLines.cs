@@ -170,9 +170,7 @@ namespace GprViewer {
                 // handler reads the colour back through GetAxisBottomPatternsLineColor.
                 axisBottomPatternsLineColorPanel.BackColor = colorDialog1.Color;
 
-                // Only the active colour is written here. LineCustomColor is updated only if
-                // checking the custom radio below actually changes it and runs its handler.
-                winAxisBottom.LineColor = colorDialog1.Color;
+                winAxisBottom.LineCustomColor = winAxisBottom.LineColor = colorDialog1.Color;
 
                 axisBottomPatternsLineCustomRadioButton.Checked = true;
 

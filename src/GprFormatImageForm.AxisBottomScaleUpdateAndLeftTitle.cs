@@ -115,6 +115,7 @@ namespace GprViewer
                     // Any sample scale type not handled above is forced to sampleIndex, so
                     // ScaleType always ends as a type whose stored fields were just loaded.
                     winAxisBottom.ScaleType = GprConstants.AxisScaleType.sampleIndex;
+                    axisBottomScaleSampleNumberRadioButton.Checked = true;
                     axisBottomScaleAutoMinimumCheckBox.Checked = winAxisBottom.AutoSampleIndexMin;
                     axisBottomScaleAutoMaximumCheckBox.Checked = winAxisBottom.AutoSampleIndexMax;
                     axisBottomScaleAutoMajorTickIntervalCheckBox.Checked = winAxisBottom.AutoSampleIndexMajTick;
@@ -187,6 +188,7 @@ namespace GprViewer
                     // Any trace scale type other than time or distance is forced to traceIndex
                     // here.
                     winAxisBottom.ScaleType = GprConstants.AxisScaleType.traceIndex;
+                    axisBottomScaleTraceNumberRadioButton.Checked = true;
                     axisBottomScaleAutoMinimumCheckBox.Checked = winAxisBottom.AutoTraceIndexMin;
                     axisBottomScaleAutoMaximumCheckBox.Checked = winAxisBottom.AutoTraceIndexMax;
                     axisBottomScaleAutoMajorTickIntervalCheckBox.Checked = winAxisBottom.AutoTraceIndexMajTick;

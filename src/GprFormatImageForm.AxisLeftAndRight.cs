@@ -2614,7 +2614,7 @@ namespace GprViewer
 				// The panel colour must be set before the custom radio button is checked, because
 				// that button's handler reads the colour from the panel, not from the dialog.
 				axisRightPatternsLineColorPanel.BackColor = colorDialog1.Color;
-				winAxisRight.LineColor = colorDialog1.Color;
+				winAxisRight.LineCustomColor = winAxisRight.LineColor = colorDialog1.Color;
 				axisRightPatternsLineCustomRadioButton.Checked = true;
 				UpdateAxisRightPatternsSample();
 			}
@@ -3407,7 +3407,8 @@ namespace GprViewer
 					winAxisRight.MajorTickInterval = winAxisRight.SampleTimeMajTickInt;
 					winAxisRight.NumMinorTicks = winAxisRight.SampleTimeMinTickCount;
 				}
-				else if (winAxisRight.ScaleType == GprConstants.AxisScaleType.sampleDepthM || winAxisRight.ScaleType == GprConstants.AxisScaleType.sampleDepthF)
+				else if ((winAxisRight.ScaleType == GprConstants.AxisScaleType.sampleDepthM || winAxisRight.ScaleType == GprConstants.AxisScaleType.sampleDepthF) &&
+					axisRightScaleSampleDepthRadioButton.Enabled)
 				{
 					axisRightScaleAutoMinimumCheckBox.Checked = winAxisRight.AutoSampleDepthMin;
 					axisRightScaleAutoMaximumCheckBox.Checked = winAxisRight.AutoSampleDepthMax;
@@ -3466,10 +3467,11 @@ namespace GprViewer
 				}
 				else
 				{
-					// Reached for any type other than time, depth or elevation, including a trace
+					// Reached for any type but time, a usable depth or elevation, including a trace
 					// type left in ScaleTypeForSamplesRightOrTop, so ScaleType is forced back to
 					// sampleIndex.
 					winAxisRight.ScaleType = GprConstants.AxisScaleType.sampleIndex;
+					axisRightScaleSampleNumberRadioButton.Checked = true;
 					axisRightScaleAutoMinimumCheckBox.Checked = winAxisRight.AutoSampleIndexMin;
 					axisRightScaleAutoMaximumCheckBox.Checked = winAxisRight.AutoSampleIndexMax;
 					axisRightScaleAutoMajorTickIntervalCheckBox.Checked = winAxisRight.AutoSampleIndexMajTick;
@@ -3497,7 +3499,8 @@ namespace GprViewer
 			else
 			{
 				// Trace scale types; anything else falls back to trace index.
-				if (winAxisRight.ScaleType == GprConstants.AxisScaleType.traceTime)
+				if (winAxisRight.ScaleType == GprConstants.AxisScaleType.traceTime &&
+					axisRightScaleTraceTimeRadioButton.Enabled)
 				{
 					// Unlike samples, the trace branch uses the current ScaleType directly rather
 					// than a stored per-orientation default.
@@ -3522,7 +3525,8 @@ namespace GprViewer
 					winAxisRight.MajorTickInterval = winAxisRight.TraceTimeMajTickInt;
 					winAxisRight.NumMinorTicks = winAxisRight.TraceTimeMinTickCount;
 				}
-				else if (winAxisRight.ScaleType == GprConstants.AxisScaleType.traceDistanceM || winAxisRight.ScaleType == GprConstants.AxisScaleType.traceDistanceF)
+				else if ((winAxisRight.ScaleType == GprConstants.AxisScaleType.traceDistanceM || winAxisRight.ScaleType == GprConstants.AxisScaleType.traceDistanceF) &&
+					axisRightScaleTraceDistanceRadioButton.Enabled)
 				{
 					axisRightScaleAutoMinimumCheckBox.Checked = winAxisRight.AutoTraceDistMin;
 					axisRightScaleAutoMaximumCheckBox.Checked = winAxisRight.AutoTraceDistMax;
@@ -3555,6 +3559,7 @@ namespace GprViewer
 					// Replaces any leftover sample type, so ScaleType always names a trace type
 					// when this branch ends.
 					winAxisRight.ScaleType = GprConstants.AxisScaleType.traceIndex;
+					axisRightScaleTraceNumberRadioButton.Checked = true;
 					axisRightScaleAutoMinimumCheckBox.Checked = winAxisRight.AutoTraceIndexMin;
 					axisRightScaleAutoMaximumCheckBox.Checked = winAxisRight.AutoTraceIndexMax;
 					axisRightScaleAutoMajorTickIntervalCheckBox.Checked = winAxisRight.AutoTraceIndexMajTick;

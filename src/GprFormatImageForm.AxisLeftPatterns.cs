@@ -91,7 +91,7 @@ namespace GprViewer
                 // The panel colour must be set before the custom radio button is checked, because
                 // that button's handler reads the colour from the panel, not from the dialog.
                 axisLeftPatternsLineColorPanel.BackColor = colorDialog1.Color;
-                winAxisLeft.LineColor = colorDialog1.Color;
+                winAxisLeft.LineCustomColor = winAxisLeft.LineColor = colorDialog1.Color;
                 axisLeftPatternsLineCustomRadioButton.Checked = true;
                 UpdateAxisLeftPatternsSample();
             }

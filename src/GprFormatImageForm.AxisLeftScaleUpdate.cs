@@ -69,7 +69,8 @@ namespace GprViewer
                     winAxisLeft.MajorTickInterval = winAxisLeft.SampleTimeMajTickInt;
                     winAxisLeft.NumMinorTicks = winAxisLeft.SampleTimeMinTickCount;
                 }
-                else if (winAxisLeft.ScaleType == GprConstants.AxisScaleType.sampleDepthM || winAxisLeft.ScaleType == GprConstants.AxisScaleType.sampleDepthF)
+                else if ((winAxisLeft.ScaleType == GprConstants.AxisScaleType.sampleDepthM || winAxisLeft.ScaleType == GprConstants.AxisScaleType.sampleDepthF) &&
+                    axisLeftScaleSampleDepthRadioButton.Enabled)
                 {
                     axisLeftScaleAutoMinimumCheckBox.Checked = winAxisLeft.AutoSampleDepthMin;
                     axisLeftScaleAutoMaximumCheckBox.Checked = winAxisLeft.AutoSampleDepthMax;
@@ -128,10 +129,11 @@ namespace GprViewer
                 }
                 else
                 {
-                    // Reached for any type other than time, depth or elevation, including a trace
+                    // Reached for any type but time, a usable depth or elevation, including a trace
                     // type left in ScaleTypeForSamplesLeftOrBottom, so ScaleType is forced back to
                     // sampleIndex.
                     winAxisLeft.ScaleType = GprConstants.AxisScaleType.sampleIndex;
+                    axisLeftScaleSampleNumberRadioButton.Checked = true;
                     axisLeftScaleAutoMinimumCheckBox.Checked = winAxisLeft.AutoSampleIndexMin;
                     axisLeftScaleAutoMaximumCheckBox.Checked = winAxisLeft.AutoSampleIndexMax;
                     axisLeftScaleAutoMajorTickIntervalCheckBox.Checked = winAxisLeft.AutoSampleIndexMajTick;
@@ -159,7 +161,8 @@ namespace GprViewer
             else
             {
                 // Trace scale types; anything else falls back to trace index.
-                if (winAxisLeft.ScaleType == GprConstants.AxisScaleType.traceTime)
+                if (winAxisLeft.ScaleType == GprConstants.AxisScaleType.traceTime &&
+                    axisLeftScaleTraceTimeRadioButton.Enabled)
                 {
                     // Unlike samples, the trace branch uses the current ScaleType directly rather
                     // than a stored per-orientation default.
@@ -184,7 +187,8 @@ namespace GprViewer
                     winAxisLeft.MajorTickInterval = winAxisLeft.TraceTimeMajTickInt;
                     winAxisLeft.NumMinorTicks = winAxisLeft.TraceTimeMinTickCount;
                 }
-                else if (winAxisLeft.ScaleType == GprConstants.AxisScaleType.traceDistanceM || winAxisLeft.ScaleType == GprConstants.AxisScaleType.traceDistanceF)
+                else if ((winAxisLeft.ScaleType == GprConstants.AxisScaleType.traceDistanceM || winAxisLeft.ScaleType == GprConstants.AxisScaleType.traceDistanceF) &&
+                    axisLeftScaleTraceDistanceRadioButton.Enabled)
                 {
                     axisLeftScaleAutoMinimumCheckBox.Checked = winAxisLeft.AutoTraceDistMin;
                     axisLeftScaleAutoMaximumCheckBox.Checked = winAxisLeft.AutoTraceDistMax;
@@ -217,6 +221,7 @@ namespace GprViewer
                     // Replaces any leftover sample type, so ScaleType always names a trace type
                     // when this branch ends.
                     winAxisLeft.ScaleType = GprConstants.AxisScaleType.traceIndex;
+                    axisLeftScaleTraceNumberRadioButton.Checked = true;
                     axisLeftScaleAutoMinimumCheckBox.Checked = winAxisLeft.AutoTraceIndexMin;
                     axisLeftScaleAutoMaximumCheckBox.Checked = winAxisLeft.AutoTraceIndexMax;
                     axisLeftScaleAutoMajorTickIntervalCheckBox.Checked = winAxisLeft.AutoTraceIndexMajTick;

@@ -620,6 +620,7 @@ namespace GprViewer
                     // Any sample scale type not handled above is forced to sampleIndex, so
                     // ScaleType always ends as a type whose stored fields were just loaded.
                     winAxisTop.ScaleType = GprConstants.AxisScaleType.sampleIndex;
+                    axisTopScaleSampleNumberRadioButton.Checked = true;
                     axisTopScaleAutoMinimumCheckBox.Checked = winAxisTop.AutoSampleIndexMin;
                     axisTopScaleAutoMaximumCheckBox.Checked = winAxisTop.AutoSampleIndexMax;
                     axisTopScaleAutoMajorTickIntervalCheckBox.Checked = winAxisTop.AutoSampleIndexMajTick;
@@ -692,6 +693,7 @@ namespace GprViewer
                     // Any trace scale type other than time or distance is forced to traceIndex
                     // here.
                     winAxisTop.ScaleType = GprConstants.AxisScaleType.traceIndex;
+                    axisTopScaleTraceNumberRadioButton.Checked = true;
                     axisTopScaleAutoMinimumCheckBox.Checked = winAxisTop.AutoTraceIndexMin;
                     axisTopScaleAutoMaximumCheckBox.Checked = winAxisTop.AutoTraceIndexMax;
                     axisTopScaleAutoMajorTickIntervalCheckBox.Checked = winAxisTop.AutoTraceIndexMajTick;
@@ -823,7 +825,7 @@ namespace GprViewer
                 // The panel is set first, because the custom radio's handler reads the colour
                 // back from it.
                 axisTopPatternsLineColorPanel.BackColor = colorDialog1.Color;
-                winAxisTop.LineColor = colorDialog1.Color;
+                winAxisTop.LineCustomColor = winAxisTop.LineColor = colorDialog1.Color;
                 axisTopPatternsLineCustomRadioButton.Checked = true;
                 UpdateAxisTopPatternsSample();
             }

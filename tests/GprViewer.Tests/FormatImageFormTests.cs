@@ -11,14 +11,17 @@ namespace GprViewer.Tests
 {
     public class FormatImageFormTests
     {
-        // A data window on a new small.dzt; tracesPerMeter > 0 is written as the header's rh_spm.
-        static GprWindow Open(MDIParent main, int traces, float tracesPerMeter = 0)
+        // A data window on a new small.dzt; tracesPerMeter > 0 is written as the header's rh_spm,
+        // dielectric as its rh_epsr.
+        static GprWindow Open(MDIParent main, int traces, float tracesPerMeter = 0, float dielectric = 0)
         {
             string path = TestFiles.WriteSmallDzt(TestFiles.NewDir(), traces, 32);
             using (FileStream fs = File.OpenWrite(path))
             {
                 fs.Position = 14;
                 fs.Write(BitConverter.GetBytes(tracesPerMeter), 0, 4);
+                fs.Position = 54;
+                fs.Write(BitConverter.GetBytes(dielectric), 0, 4);
             }
             GprWindow win = main.OpenGprFile(path);
             Application.DoEvents();
@@ -56,6 +59,42 @@ namespace GprViewer.Tests
                 };
                 timer.Start();
                 main.FormatImage();
+            }
+        }
+
+        // Brings a button's tabs to the front, where it can be clicked, and clicks it; the dialog
+        // shows each tab control through one of the buttons button1 to button10.
+        static void Click(GprFormatImageForm dlg, string name)
+        {
+            Button button = Find<Button>(dlg, name);
+            for (Control c = button; c != null; c = c.Parent)
+                if (c is TabPage)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                else if (c is TabControl && !c.Visible)
+                    Enumerable.Range(1, 10).Select(i => Find<Button>(dlg, "button" + i)).First(b => b.Tag == c).PerformClick();
+            button.PerformClick();
+        }
+
+        // Presses a Select Color button of the dialog and answers the colour dialog it shows with
+        // OK on color.
+        static void PickColor(GprFormatImageForm dlg, string button, Color color)
+        {
+            ColorDialog colors = (ColorDialog)typeof(GprFormatImageForm).GetField("colorDialog1",
+                BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
+            colors.Color = color;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(
+                        f => f != dlg && f.Visible && !(f is MDIParent) && !(f is GprWindow));
+                    if (box == null) return;
+                    timer.Stop();
+                    box.Controls.Cast<Control>().OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                };
+                timer.Start();
+                Click(dlg, button);
             }
         }
 
@@ -193,6 +232,85 @@ namespace GprViewer.Tests
                 // without positions the top axis falls back to trace numbers, then follows
                 Assert.Equal(GprConstants.AxisScaleType.traceIndex, plain.WinAxisTop.ScaleType);
                 Assert.Equal(40.0, plain.WinAxisTop.ScaleMax, 6);
+            }
+        }
+
+        [Fact]
+        public void SelectedColorsReachTheViewportAndStayCustom()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow win = Open(main, 40);
+                FormatImage(main, delegate (GprFormatImageForm dlg)
+                {
+                    Find<RadioButton>(dlg, "viewportColorMarginsRadioButton").Checked = true;
+                    PickColor(dlg, "marginColorButton", Color.Gray);
+                    Find<NumericUpDown>(dlg, "axisBottomPatternsLineWeightNumericUpDown").Value = 3;   // checks Custom
+                    PickColor(dlg, "axisBottomPattersLineColorButton", Color.Red);
+                }, "applyButton");
+                Assert.Equal(Color.Gray.ToArgb(), win.WinViewport.Color.ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), win.WinAxisBottom.LineColor.ToArgb());
+
+                Color swatch = Color.Empty;
+                FormatImage(main, delegate (GprFormatImageForm dlg)
+                {
+                    swatch = Find<Panel>(dlg, "axisBottomPatternsLineColorPanel").BackColor;
+                    Find<RadioButton>(dlg, "axisBottomPatternsLineAutoRadioButton").Checked = true;
+                    Find<RadioButton>(dlg, "axisBottomPatternsLineCustomRadioButton").Checked = true;
+                }, "applyButton");
+                Assert.Equal(Color.Red.ToArgb(), swatch.ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), win.WinAxisBottom.LineColor.ToArgb());
+            }
+        }
+
+        [Fact]
+        public void AQuickMarginButtonMakesTheMarginsCustom()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow win = Open(main, 40);
+                FormatImage(main, delegate (GprFormatImageForm dlg)
+                {
+                    Find<RadioButton>(dlg, "marginsCustomRadioButton").Checked = true;
+                    Find<NumericUpDown>(dlg, "marginLeftNumericUpDown").Value = 115;
+                    Find<RadioButton>(dlg, "marginsAutoRadioButton").Checked = true;
+                    Click(dlg, "overrideLeftTo115Button");
+                }, "applyButton");
+
+                Assert.True(win.WinMargins.IsCustom);
+                Assert.Equal(115, win.WinMargins.Left);
+            }
+        }
+
+        [Fact]
+        public void AScaleTheFileCannotGiveFallsBackToTheIndex()
+        {
+            using (MDIParent main = new MDIParent(false))
+            {
+                main.Show();
+                GprWindow plain = Open(main, 50);
+                Open(main, 50, 0, 9);
+                FormatImage(main, dlg => Find<RadioButton>(dlg, "axisLeftScaleSampleDepthRadioButton").Checked = true,
+                    "applyToAllButton");
+
+                plain.Activate();
+                Application.DoEvents();
+                string[] shown = null;
+                bool[] numbers = null;
+                FormatImage(main, delegate (GprFormatImageForm dlg)
+                {
+                    shown = new[] { "axisLeftScaleMinimumTextBox", "axisLeftScaleMaximumTextBox", "axisLeftScaleUnitsTextBox" }
+                        .Select(box => Find<TextBox>(dlg, box).Text).ToArray();
+                    numbers = new[] { "axisLeftScaleSampleNumberRadioButton", "axisTopScaleTraceNumberRadioButton" }
+                        .Select(button => Find<RadioButton>(dlg, button).Checked).ToArray();
+                }, "applyButton");
+
+                Assert.Equal(new[] { "0", "31", GprConstants.AXIS_UNITS_STR[(int)GprConstants.AxisScaleType.sampleIndex] }, shown);
+                Assert.Equal(new[] { true, true }, numbers);
+                Assert.Equal(GprConstants.AxisScaleType.sampleIndex, plain.WinAxisLeft.ScaleType);
+                Assert.Equal(31.0, plain.WinAxisLeft.ScaleMax);
             }
         }
 
